@@ -1,0 +1,14 @@
+namespace Destiny.Framework
+{
+	public enum WeekMode
+	{
+		/// <summary>
+		/// Regular is zero, so an unset WeekMode field means Regular.
+		/// </summary>
+		Regular,
+		SingleWeek,
+		DoubleWeek,
+		FirstWeekOfMonth,
+		LastWeekOfMonth
+	}
+}
