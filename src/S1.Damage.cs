@@ -126,7 +126,7 @@ public static class RaidBossDispatcher
 		BattleInfoVar battleInfoVar = SerializationHelper.Deserialize<BattleInfoVar>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
 		GameEvent gameEvent = new GameEvent();
 		gameEvent.addArgs(battleInfoVar);
-		MessageHelper.NotifyAll(msg, null);
+		MessageHelper.NotifyAll(msg, gameEvent);
 	}
 
 	public static void RaidBossEnter(Message msg)

@@ -301,7 +301,7 @@ public static class SocialDispatcher
         LocalCache.CurrentFriendID = friendID;
         // The name falls back to "Unknown" when the friend is not cached.
         SocialGamer gamer = LocalCache.Gamer.SocialData.FriendList.Find(f=>f.GamerID.ToString()==friendID);
-        if (gamer != null) gamer.NextFightDate = TimeHelper.Now.AddSeconds(30);
+        if (gamer != null) gamer.NextFightDate = nextFightDate;
         GameEvent e=new GameEvent();
         e.addArgs(friendID);
         e.addArgs(gamer!=null?gamer.GamerName:"Unknown");

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Destiny.Framework
+{
+    [ProtoContract]
+    public class KeyValueInt
+    {
+    }
+}

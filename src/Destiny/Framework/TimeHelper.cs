@@ -1,0 +1,17 @@
+using System;
+
+namespace Destiny.Framework
+{
+    public static class TimeHelper
+    {
+        public static DateTime Now
+        {
+            get { return GetServerTime(); }
+        }
+
+        public static DateTime GetServerTime()
+        {
+            return DateTime.Now;
+        }
+    }
+}

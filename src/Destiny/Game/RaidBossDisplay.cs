@@ -1,0 +1,24 @@
+using System;
+using ProtoBuf;
+
+namespace Destiny.Game
+{
+    [ProtoContract]
+    public class RaidBossDisplay
+    {
+        [ProtoMember(1)]
+        public Guid UniqueID { get; set; }
+
+        [ProtoMember(2)]
+        public RaidBossType Type { get; set; }
+
+        [ProtoMember(3)]
+        public DateTime ExpiredTime { get; set; }
+
+        [ProtoMember(4)]
+        public int RaidBossID { get; set; }
+
+        [ProtoMember(5)]
+        public int CurrentRaidBossChallengeLadder { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+public static class TowerManager
+{
+    public static void CloseBuild()
+    {
+        Logger.Log("[UI] CloseBuild");
+    }
+}
