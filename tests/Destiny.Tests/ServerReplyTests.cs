@@ -63,8 +63,9 @@ public class ServerReplyTests
         Assert.Equal("B", sd.FriendList.Single().GamerName);
         Assert.Equal("B", ((SocialGamer)heard.Last().Args[1]).GamerName);
 
+        SocialDispatcher.SocialFriendPointSend(Msg(new object[] { P(b.GamerID) }, bools: new[] { false }));
         SocialDispatcher.SocialAcceptFriendPoint(Msg(new object[] { P(new List<Guid> { gift }) }, new[] { 130 }));
-        Assert.Empty(sd.GiftList);
+        Assert.Equal(b.GamerID, sd.GiftList.Single());
         Assert.Equal(130, sd.RewardFriendPoint);
 
         DateTime next = new DateTime(2030, 1, 1, 10, 0, 0);
@@ -74,7 +75,7 @@ public class ServerReplyTests
 
         SocialDispatcher.SocialFriendRemove(Msg(strs: new[] { b.GamerID.ToString() }));
         Assert.Empty(sd.FriendList);
-        Assert.Equal(5, heard.Count);
+        Assert.Equal(6, heard.Count);
     }
 
     [Fact]
