@@ -641,7 +641,7 @@ namespace Destiny.Game
                     {
                         BattleModifierManager.CheckModifier(mob.Category, 0, abilityID);
 
-                        EffectHelper.Excute(actionInstance.CastAbility.BattleEffectList, BattleTriggerType.None, listTarget, actionInstance);
+                        EffectHelper.Excute(actionInstance.CastAbility.BattleEffectList, BattleTriggerType.None, listTarget, actionInstance, 0);
 
                     }
                     else if (Destiny2Manager.DragEnd && !BattleCache.GetInstance().IsAuto)
@@ -671,7 +671,7 @@ namespace Destiny.Game
                     {
                         BattleModifierManager.CheckModifier(mob.Category, 0, abilityID);
 
-                        EffectHelper.Excute(actionInstance.CastAbility.BattleEffectList, BattleTriggerType.None, listTarget, actionInstance);
+                        EffectHelper.Excute(actionInstance.CastAbility.BattleEffectList, BattleTriggerType.None, listTarget, actionInstance, 0);
                         if (LocalCache.BattleMode == BattleModeEnum.Multiple)
                         {
 
@@ -855,7 +855,7 @@ namespace Destiny.Game
                         distence = TargetHelper.GetDistanceInBoundaryY(mob.transform.localPosition, listAll[i].transform.localPosition);
                         if (distence - mob.MobModel.radius - (listAll[i] as MobController).MobModel.radius < selectRange)
                         {
-                            selectRange = distence;
+                            selectRange = distence - mob.MobModel.radius - (listAll[i] as MobController).MobModel.radius;
                             resultTarget = listAll[i] as MobController;
                         }
                     }

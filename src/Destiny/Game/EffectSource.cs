@@ -2,5 +2,6 @@ namespace Destiny.Game
 {
     public class EffectSource
     {
+        public string MethodName;
     }
 }

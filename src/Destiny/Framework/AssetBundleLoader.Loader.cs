@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Destiny.Framework
+{
+    /// <summary>
+    /// Loads prefabs by path. No asset bundle exists here: a prefab is built by the code the scene
+    /// registered for its path, else it is an empty object.
+    /// </summary>
+    public class AssetBundleLoader
+    {
+        private static AssetBundleLoader instance;
+
+        public static AssetBundleLoader getInstance()
+        {
+            if (instance == null)
+            {
+                instance = new AssetBundleLoader();
+            }
+            return instance;
+        }
+
+        public Dictionary<string, Action<GameObject>> Prefabs = new Dictionary<string, Action<GameObject>>();
+
+        public GameObject CreateGameObject(string path)
+        {
+            GameObject obj = new GameObject(path);
+            Action<GameObject> build;
+            if (Prefabs.TryGetValue(path, out build))
+            {
+                build(obj);
+            }
+            return obj;
+        }
+    }
+}

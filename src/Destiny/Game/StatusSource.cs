@@ -1,0 +1,8 @@
+namespace Destiny.Game
+{
+    public class StatusSource
+    {
+        public BattleStatusType Type;
+        public float HaloRange;
+    }
+}

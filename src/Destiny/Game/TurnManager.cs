@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public static class TurnManager
+    {
+        public static int TurnPerSeconds = 20;
+    }
+}

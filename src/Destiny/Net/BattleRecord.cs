@@ -1,0 +1,7 @@
+namespace Destiny.Net
+{
+    public class BattleRecord
+    {
+        public BattleRecordPara ArrPara = new BattleRecordPara();
+    }
+}
