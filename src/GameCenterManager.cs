@@ -34,6 +34,9 @@ public class GameCenterManager : MonoBehaviour
 
     public void Authenticate(Action<string> callback)
     {
+        loginCallBack = callback;
+        SetPlatformData();
+        Social.localUser.Authenticate(HandleAuthenticated);
     }
 
     /// <summary>

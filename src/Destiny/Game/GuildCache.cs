@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class GuildCache
+    {
+        public static readonly GuildCache Instance = new GuildCache();
+
+        public GuildGamer MyGuildGamer;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class GuildGamer
+    {
+        public string GuildName;
+
+        public Title Title;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class VIPData
+    {
+        public int Level;
+    }
+}

@@ -1,0 +1,4 @@
+public static class LoadManager
+{
+    public static string loadedLevelName = string.Empty;
+}
