@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         private static readonly HttpClient client = new HttpClient();
 
@@ -23,14 +23,9 @@ namespace UnityEngine
 
         public string url { get; private set; }
 
-        public bool isDone
-        {
-            get { return task.IsCompleted; }
-        }
-
         public override bool keepWaiting
         {
-            get { return !isDone; }
+            get { return !task.IsCompleted; }
         }
 
         public string error
@@ -61,10 +56,6 @@ namespace UnityEngine
                 fault = e.Message;
                 body = string.Empty;
             }
-        }
-
-        public void Dispose()
-        {
         }
     }
 }
