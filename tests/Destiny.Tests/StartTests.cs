@@ -60,7 +60,7 @@ public class StartTests
     [Theory]
     [InlineData("failed", true)]
     [InlineData("success", false)]
-    public void PayAsksTheStoreAndAReceiptTheServerFailsIsClosed(string answer, bool closed)
+    public async Task PayAsksTheStoreAndAReceiptTheServerFailsIsClosed(string answer, bool closed)
     {
         Reset();
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -88,7 +88,7 @@ public class StartTests
         Assert.Equal("a$b$productId$d$itemName", LocalStorage.Load<string>(LocalStorageType.PayData, "g1_tx1"));
         Capture(log => log.Contains(answer + Environment.NewLine), PlayerLoop.Frame);
 
-        Assert.Equal("POST /GooglePay json=receipt1", received.Wait(5000) ? received.Result : null);
+        Assert.Equal("POST /GooglePay json=receipt1", await received.WaitAsync(TimeSpan.FromSeconds(5)));
         Assert.Equal(closed ? new[] { "order1" } : new string[0], IAPManager.Instance.Confirmed);
     }
 
