@@ -2,5 +2,8 @@ namespace Destiny.Game
 {
     public class GameValue
     {
+        public GameValueType Type { get; set; }
+
+        public int Value { get; set; }
     }
 }

@@ -657,7 +657,7 @@ namespace Destiny.Game
 				temp.PreName_Abandon = rstring();
 				temp.EnemyEliteType = (Destiny.Game.EliteType)rint();
 				temp.HasSkill = rbool();
-				temp.NormalAttackTarget = (Destiny.Game.NormalAttackEnum)rint();
+				temp.NormalAttackTarget = (NormalAttackEnum)rint();
 				temp.RaceType = (Destiny.Game.Race)rint();
 				temp.Row = (Destiny.Game.RowMode)rint();
 				temp.Hatred = rint();

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using Destiny;
-using Destiny.Managers;
-using Destiny.Battle;
 using Destiny.Framework;
 
 namespace Destiny.Game

@@ -62,7 +62,7 @@ namespace Destiny.Game
 						// Enums are stored as their int value and cast back without a range check.
 						// An unknown value becomes an undefined enum member rather than an error,
 						// and renumbering an enum changes what existing data means.
-						tmpdata3.ValueType = (Destiny.Game.GameValueType)rint();
+						tmpdata3.ValueType = (GameValueType)rint();
 						tmpdata3.Group = rint();
 						tmpdata2.RewardList.Add(tmpdata3);
 					}
@@ -213,7 +213,7 @@ namespace Destiny.Game
 				{
 					GameValue tmpdata1 = null;
 					tmpdata1 = new GameValue();
-					tmpdata1.Type = (Destiny.Game.GameValueType)rint();
+					tmpdata1.Type = (GameValueType)rint();
 					tmpdata1.Value = rint();
 					tmpdata.RewardValueList.Add(tmpdata1);
 				}
@@ -225,7 +225,7 @@ namespace Destiny.Game
 					tmpdata2 = new ItemReward();
 					tmpdata2.ItemID = rint();
 					tmpdata2.Number = rint();
-					tmpdata2.ValueType = (Destiny.Game.GameValueType)rint();
+					tmpdata2.ValueType = (GameValueType)rint();
 					tmpdata2.Group = rint();
 					tmpdata.RewardItemRewardList.Add(tmpdata2);
 				}
@@ -658,7 +658,7 @@ namespace Destiny.Game
 				{
 					GameValue tmpdata3 = null;
 					tmpdata3 = new GameValue();
-					tmpdata3.Type = (Destiny.Game.GameValueType)rint();
+					tmpdata3.Type = (GameValueType)rint();
 					tmpdata3.Value = rint();
 					tmpdata.RewardValueList.Add(tmpdata3);
 				}
@@ -1032,7 +1032,7 @@ namespace Destiny.Game
 					ShopItem tmpdata1 = null;
 					tmpdata1 = new ShopItem();
 					tmpdata1.ItemID = rint();
-					tmpdata1.CostType = (Destiny.Game.GameValueType)rint();
+					tmpdata1.CostType = (GameValueType)rint();
 					tmpdata1.CostValue = rint();
 					tmpdata1.Chance = rint();
 					tmpdata1.RefreshIndex = rint();

@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class BasicRoleRequirementConfig
+    {
+        public string ConfigStr { get; set; }
+    }
+}

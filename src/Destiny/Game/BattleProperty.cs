@@ -1,0 +1,6 @@
+namespace Destiny.Game
+{
+    public enum BattleProperty
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class CollectionSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int CollectionID { get; set; }
+
+        public string Name { get; set; }
+
+        public string Icon { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public Rarity Rarity { get; set; }
+
+        public int SourceID { get { return CollectionID; } set { CollectionID = value; } }
+
+        public string SourceName { get { return "CollectionSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class CommentSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int CommentID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public CommentType Type { get; set; }
+
+        public int InitialUp { get; set; }
+
+        public int CommentSourceID { get; set; }
+
+        public int SourceID { get { return CommentID; } set { CommentID = value; } }
+
+        public string SourceName { get { return "CommentSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

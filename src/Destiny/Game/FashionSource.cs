@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class FashionSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int FashionID { get; set; }
+
+        public string Name { get; set; }
+
+        public int MobModelID { get; set; }
+
+        public List<FashionUnlockRequire> UnlockRequireList { get; set; }
+
+        public string Img { get; set; }
+
+        public List<GameValue> GameValueList { get; set; }
+
+        public List<FashionAppendix> FashionAppendixList { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public int SourceID { get { return FashionID; } set { FashionID = value; } }
+
+        public string SourceName { get { return "FashionSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class GameValueSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int GameValueID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public GameValueType Type { get; set; }
+
+        public List<Redirection> FromList { get; set; }
+
+        public int SourceID { get { return GameValueID; } set { GameValueID = value; } }
+
+        public string SourceName { get { return "GameValueSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class GirlSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int GirlID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public List<GirlDialog> DialogList { get; set; }
+
+        public int MobID { get; set; }
+
+        public int SourceID { get { return GirlID; } set { GirlID = value; } }
+
+        public string SourceName { get { return "GirlSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class HeroRequirementConfig
+    {
+        public string ConfigStr { get; set; }
+    }
+}

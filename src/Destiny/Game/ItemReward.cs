@@ -1,0 +1,13 @@
+namespace Destiny.Game
+{
+    public class ItemReward
+    {
+        public int ItemID { get; set; }
+
+        public int Number { get; set; }
+
+        public GameValueType ValueType { get; set; }
+
+        public int Group { get; set; }
+    }
+}

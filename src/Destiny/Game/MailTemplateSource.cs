@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class MailTemplateSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int MailTemplateID { get; set; }
+
+        public string Name { get; set; }
+
+        public MailTemplateType Type { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public int SourceID { get { return MailTemplateID; } set { MailTemplateID = value; } }
+
+        public string SourceName { get { return "MailTemplateSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class MealBuffConfig
+    {
+        public int MealBuffID { get; set; }
+
+        public int Duration { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class MiJingEnemy
+    {
+        public int DifficultyLevel { get; set; }
+
+        public CopyEnemy Enemy { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class MijingMapSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int MapID { get; set; }
+
+        public string Name { get; set; }
+
+        public string MapPath { get; set; }
+
+        public string StartPos { get; set; }
+
+        public string Boundary { get; set; }
+
+        public List<MijingUnitConfig> UnitList { get; set; }
+
+        public List<MijingOrnamentConfig> OrnamentList { get; set; }
+
+        public string MapPos { get; set; }
+
+        public int SourceID { get { return MapID; } set { MapID = value; } }
+
+        public string SourceName { get { return "MijingMapSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class OnlineRewardSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int OnlineRewardID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public List<ChanceValueRewardConfig> RewardList { get; set; }
+
+        public int OnlineTime { get; set; }
+
+        public int Order { get; set; }
+
+        public int SourceID { get { return OnlineRewardID; } set { OnlineRewardID = value; } }
+
+        public string SourceName { get { return "OnlineRewardSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

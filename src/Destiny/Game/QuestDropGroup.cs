@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class QuestDropGroup
+    {
+        public int DropGroupID { get; set; }
+
+        public int RequireQuestID { get; set; }
+    }
+}

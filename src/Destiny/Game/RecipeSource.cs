@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class RecipeSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int RecipeID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public List<ShopFood> ShopFoodList { get; set; }
+
+        public string Icon { get; set; }
+
+        public List<int> FavourateHeroList { get; set; }
+
+        public List<Redirection> RedirectionList { get; set; }
+
+        public int Nation { get; set; }
+
+        public int SourceID { get { return RecipeID; } set { RecipeID = value; } }
+
+        public string SourceName { get { return "RecipeSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

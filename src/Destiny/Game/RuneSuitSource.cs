@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class RuneSuitSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int RuneSuitID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public List<RuneSuitAbility> SuitAbilityList { get; set; }
+
+        public int RequireLevel { get; set; }
+
+        public List<RankAttributeValue> RankAttributeList { get; set; }
+
+        public int SourceID { get { return RuneSuitID; } set { RuneSuitID = value; } }
+
+        public string SourceName { get { return "RuneSuitSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class SciamachySource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int SciamachyID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public int BattleID { get; set; }
+
+        public SciamachyMode Mode { get; set; }
+
+        public int SourceID { get { return SciamachyID; } set { SciamachyID = value; } }
+
+        public string SourceName { get { return "SciamachySource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class ShopDialog
+    {
+        public string Dialog { get; set; }
+    }
+}

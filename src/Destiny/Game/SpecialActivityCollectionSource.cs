@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class SpecialActivityCollectionSource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int SpecialActivityCollectionID { get; set; }
+
+        public string Name { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public string Icon { get; set; }
+
+        public string BackgroudImage { get; set; }
+
+        public List<int> SpecialActivityList { get; set; }
+
+        public int ShopID { get; set; }
+
+        public List<int> SpecialShopList { get; set; }
+
+        public int ExchangeItemID { get; set; }
+
+        public int SourceID { get { return SpecialActivityCollectionID; } set { SpecialActivityCollectionID = value; } }
+
+        public string SourceName { get { return "SpecialActivityCollectionSource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class SpecialBattleList
+    {
+        public int RequireCampaignID { get; set; }
+
+        public string BattleListStr { get; set; }
+    }
+}

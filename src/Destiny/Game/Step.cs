@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Destiny.Game
+{
+    public class Step
+    {
+        public StepType Type { get; set; }
+
+        public List<string> ListData { get; set; }
+
+        public bool WithNext { get; set; }
+
+        public string Comment { get; set; }
+    }
+}

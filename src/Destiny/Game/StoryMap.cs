@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class StoryMap
+    {
+        public int MapID { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Destiny.Framework;
+
+namespace Destiny.Game
+{
+    public class StorySource : ISource
+    {
+        public int SourceVersion { get; set; }
+
+        public int StoryID { get; set; }
+
+        public string Name { get; set; }
+
+        public int StoryExID { get; set; }
+
+        public List<TagText> TextList { get; set; }
+
+        public int BattleID { get; set; }
+
+        public List<Step> StepList { get; set; }
+
+        public int SourceID { get { return StoryID; } set { StoryID = value; } }
+
+        public string SourceName { get { return "StorySource"; } }
+
+        public void Initialize()
+        {
+        }
+    }
+}

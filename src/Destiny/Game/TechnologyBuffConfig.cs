@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class TechnologyBuffConfig
+    {
+        public TechnologyBuffType Type { get; set; }
+
+        public int Value { get; set; }
+    }
+}

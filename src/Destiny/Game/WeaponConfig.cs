@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class WeaponConfig
+    {
+        public string ModelName { get; set; }
+
+        public string WeaponName { get; set; }
+    }
+}
