@@ -1,3 +1,5 @@
+using Destiny.Framework;
+
 namespace Destiny.Game
 {
     public class CopyData
@@ -7,5 +9,10 @@ namespace Destiny.Game
         public int MapX { get; set; }
 
         public int MapY { get; set; }
+
+        public CopySource Data
+        {
+            get { return SourceCache<CopySource>.GetSource(CopyID); }
+        }
     }
 }

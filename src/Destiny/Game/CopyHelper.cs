@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Destiny.Framework;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Destiny.Game
 {
@@ -315,7 +314,7 @@ namespace Destiny.Game
             }
             else if (history != null && history.StarLevel >= 3)
             {
-                return false;
+                return true;
             }
             return false;
 

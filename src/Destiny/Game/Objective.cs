@@ -13,5 +13,10 @@ namespace Destiny.Game
         public int MaxStatus { get; set; }
 
         public string Param { get; set; }
+
+        public string GetCode()
+        {
+            return Code;
+        }
     }
 }

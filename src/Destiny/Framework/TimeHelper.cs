@@ -1,0 +1,12 @@
+using System;
+
+namespace Destiny.Framework
+{
+    public static class TimeHelper
+    {
+        public static DateTime GetServerTime()
+        {
+            return DateTime.Now;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Destiny.Game
+{
+    public class CampaignHistory
+    {
+        public int CampaignID { get; set; }
+    }
+}

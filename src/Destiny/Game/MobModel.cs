@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class MobModel
+    {
+        public int mobID;
+
+        public string unitTag;
+    }
+}
