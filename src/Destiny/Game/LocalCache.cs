@@ -13,5 +13,7 @@ namespace Destiny.Game
         public static int ServerWebPort;
 
         public static string UserName;
+
+        public static float ClientStartTime;
     }
 }
