@@ -1,7 +1,9 @@
+using UnityEngine;
+
 public static class Logger
 {
     public static void Log(params object[] args)
     {
-        UnityEngine.Debug.Log(string.Join(" ", args));
+        Debug.Log(string.Join(" ", args));
     }
 }

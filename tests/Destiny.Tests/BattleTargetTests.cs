@@ -29,13 +29,13 @@ public class BattleTargetTests
     {
         PlayerLoop.Clear();
         new GameObject("Core").AddComponent<CoreExecutor>();
+        new GameObject("GameControl").AddComponent<GameControl>();
         BattleCache.GetInstance().HaloStatusList.Clear();
         BattleCache.GetInstance().ListDragLineDefendDestiny.Clear();
         BattleActionInstance.LoopTriggerTimes.Clear();
         TestEffect.Log.Clear();
         BattleCache.GetInstance().CacheGamerID = "me";
         LocalCache.BattleMode = BattleModeEnum.Record;
-        GameControl.Instance.DictOperationMob.Clear();
     }
 
     internal static MobController Unit(string name, FacadeCategoryEnum category, float x, float z, double hp = 100, float radius = 0)
@@ -89,7 +89,7 @@ public class BattleTargetTests
         near.Trigger(BattleTriggerType.TimeElapseOne);
         Assert.Equal(new[] { "own:enemy", "halo:near", "own:", "own:" }, TestEffect.Log);
 
-        SourceCache<AbilitySource>.SetSource(5, new AbilitySource { AbilityID = 5, SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.InCamp });
+        SourceCache<AbilitySource>.Load(new List<AbilitySource> { new AbilitySource { AbilityID = 5, SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.InCamp } });
         BattleAbility ability = new BattleAbility(5);
         ability.BattleEffectList[(int)BattleTriggerType.None] = Effect("ability");
         caster.AbilityList.Add(ability);
@@ -194,7 +194,11 @@ public class BattleTargetTests
     {
         MobController caster = Unit("caster", FacadeCategoryEnum.Hero, 0, 0);
         Unit("enemy", FacadeCategoryEnum.Enemy, 6, 0);
-        SourceCache<AbilitySource>.SetSource(7, new AbilitySource { AbilityID = 7, SelectOperator = SelectOperatorEnum.Range, SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.InCamp });
+        SourceCache<AbilitySource>.Load(new List<AbilitySource>
+        {
+            new AbilitySource { AbilityID = 7, SelectOperator = SelectOperatorEnum.Range, SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.InCamp },
+            new AbilitySource { AbilityID = 8, SelectOperator = SelectOperatorEnum.Summon, SelectCamp = SelectTargerCampEnum.Myself }
+        });
         Destiny2Manager.DragEnd = false;
         Destiny2Manager.BattleRecordTemp.ArrPara.SystemUniqueTag = null;
         Destiny2Manager.StartCD[2] = true;
@@ -206,7 +210,6 @@ public class BattleTargetTests
         Assert.False(Destiny2Manager.StartCD[2]);
         Assert.Equal(1, caster.transform.forward.x, 3);
 
-        SourceCache<AbilitySource>.SetSource(8, new AbilitySource { AbilityID = 8, SelectOperator = SelectOperatorEnum.Summon, SelectCamp = SelectTargerCampEnum.Myself });
         LocalCache.BattleMode = BattleModeEnum.Record;
         BattleAbilityHelper.CastDestinyAbility(caster, 8, 1, 0, 1, false, 0);
         OperationMob other = new GameObject("other").AddComponent<OperationMob>();

@@ -2,10 +2,14 @@ namespace Destiny.Game
 {
     public class AttributeValue
     {
-        public AttributeType Type;
-        public double Value;
-        public double PercentageValue;
-        public int Flag;
+        public AttributeType Type { get; set; }
+
+        public double Value { get; set; }
+
+        public double PercentageValue { get; set; }
+
+        public int Flag { get; set; }
+
         public bool Encrypt;
 
         public AttributeValue()

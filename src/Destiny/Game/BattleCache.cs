@@ -16,8 +16,23 @@ namespace Destiny.Game
         }
 
         public string CacheGamerID;
+
+        public int LastCampaignID;
+
+        public BattleType PreBattleType;
+
+        public TownSource TownInfo;
+
+        public bool CreateTeamBefore;
+
+        public bool CreateTeamAfter;
+
+        public int ChooseDialogueIndex;
+
         public bool IsAuto;
+
         public List<BattleStatus> HaloStatusList = new List<BattleStatus>();
+
         public List<MobController> ListDragLineDefendDestiny = new List<MobController>();
     }
 }

@@ -1,25 +1,21 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace Destiny.Game
 {
-    public class GameControl
+    public class GameControl : MonoBehaviour
     {
-        private static GameControl instance;
-
-        public static GameControl Instance
-        {
-            get
-            {
-                if (instance == null)
-                {
-                    instance = new GameControl();
-                }
-                return instance;
-            }
-        }
+        public static GameControl Instance;
 
         public GameState state;
+
         public bool LoadFinished;
+
         public Dictionary<string, OperationMob> DictOperationMob = new Dictionary<string, OperationMob>();
+
+        private void Awake()
+        {
+            Instance = this;
+        }
     }
 }

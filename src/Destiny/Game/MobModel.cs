@@ -3,8 +3,13 @@ namespace Destiny.Game
     public class MobModel
     {
         public int mobID;
+
+        public string unitTag;
+
         public float radius;
+
         public int CacheAbsorbDamage;
+
         public AttributeTable AttributeTable = new AttributeTable();
 
         /// <summary>
