@@ -32,6 +32,11 @@ namespace Destiny.Framework
             dict[key] = value + 1;
         }
 
+        public static void Add<K, V>(Dictionary<K, V> dict, K key, V value)
+        {
+            dict[key] = value;
+        }
+
         public static bool Has<T>(this IEnumerable<T> source, Func<T, bool> predicate)
         {
             return source.Any(predicate);

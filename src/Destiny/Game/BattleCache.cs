@@ -31,6 +31,20 @@ namespace Destiny.Game
 
         public bool IsAuto;
 
+        public bool IsLeaving;
+
+        public bool isNoBattleMode;
+
+        public int BattleMode;
+
+        public float SpendTurn;
+
+        public float FormationLeftStart;
+
+        public BattleInfo BattleInfo = new BattleInfo();
+
+        public BattleSource CurrentBattleSource;
+
         public List<BattleStatus> HaloStatusList = new List<BattleStatus>();
 
         public List<MobController> ListDragLineDefendDestiny = new List<MobController>();

@@ -11,6 +11,8 @@ namespace Destiny.Game
 
         public List<int> ChooseDialogueList { get; set; }
 
+        public List<BattleMapData> BattleMapList;
+
         public int SourceID { get { return BattleID; } set { BattleID = value; } }
 
         public string SourceName { get { return "BattleSource"; } }

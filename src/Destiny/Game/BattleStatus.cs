@@ -7,6 +7,10 @@ namespace Destiny.Game
         public StatusSource Data;
         public int StatusID;
         public int Level = 1;
+        public int AbilityID;
+        public int CastMobID;
+        public string GamerID;
+        public float Duration;
         public MobController CasterUnit;
         public List<FacadeCategoryEnum> HaloEffectTypeList = new List<FacadeCategoryEnum>();
         public List<MobController> HistoryTargets { get; set; }

@@ -2,5 +2,6 @@ namespace Destiny.Game
 {
     public class Hero
     {
+        public int HeroID;
     }
 }

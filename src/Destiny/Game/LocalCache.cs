@@ -1,5 +1,3 @@
-using Common.Enums;
-
 namespace Destiny.Game
 {
     public static class LocalCache

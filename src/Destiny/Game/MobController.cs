@@ -15,10 +15,16 @@ namespace Destiny.Game
         public Transform destTarget;
         public bool bNull;
         public bool NoSelectByFriend;
+        public bool ToCastSkill;
 
         public virtual bool NeedShowHpSlider()
         {
             return true;
+        }
+
+        public void SetToCastSkill(bool toCast)
+        {
+            ToCastSkill = toCast;
         }
 
         public void TurnImmediately(Vector3 direction)

@@ -4,5 +4,6 @@ namespace Destiny.Game
     {
         public BattleStatusType Type;
         public float HaloRange;
+        public bool BuffInStatistic;
     }
 }

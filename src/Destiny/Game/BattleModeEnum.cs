@@ -1,4 +1,4 @@
-namespace Common.Enums
+namespace Destiny.Game
 {
     public enum BattleModeEnum
     {

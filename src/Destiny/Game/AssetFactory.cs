@@ -1,0 +1,20 @@
+using Destiny.Framework;
+using PathologicalGames;
+using UnityEngine;
+
+namespace Destiny.Game
+{
+    public static class AssetFactory
+    {
+        /// <summary>
+        /// Takes the UI element from the battle pool when there is one, else loads it.
+        /// </summary>
+        public static GameObject CreateUIFromCache(string path, Vector3 pos = default(Vector3), Transform parent = null)
+        {
+            GameObject obj = PoolManager.Pools.ContainsKey("BattleSpawn") ? PoolManager.Pools["BattleSpawn"].Spawn(path).gameObject : AssetBundleLoader.getInstance().CreateGameObject(path);
+            obj.transform.parent = parent;
+            obj.transform.position = pos;
+            return obj;
+        }
+    }
+}

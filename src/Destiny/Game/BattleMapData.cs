@@ -1,0 +1,8 @@
+namespace Destiny.Game
+{
+    public class BattleMapData
+    {
+        public float MapScreenCount;
+        public int ScreenStart;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Destiny.Game
+{
+    public class BattleStatisticModel
+    {
+        public Dictionary<string, BattleStatisticGroup> DictGamerToGroup = new Dictionary<string, BattleStatisticGroup>();
+    }
+}

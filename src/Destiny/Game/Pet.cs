@@ -1,0 +1,8 @@
+namespace Destiny.Game
+{
+    public class Pet
+    {
+        public int PetID;
+        public int PetLevel;
+    }
+}

@@ -1,0 +1,6 @@
+namespace Destiny.Net
+{
+    public class Chest
+    {
+    }
+}
