@@ -1,0 +1,6 @@
+namespace Destiny.Framework
+{
+    public class KeyValueInt
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Destiny.Game
+{
+    public class FormationHero_UI
+    {
+    }
+}
