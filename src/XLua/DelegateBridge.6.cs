@@ -140,6 +140,7 @@ namespace XLua
             // From here on come the hotfix delegate types, numbered 0 to 352 with no gaps, 353 in
             // all. Only Type identity is compared, so the number itself plays no part in matching.
             // Delegate0 is the 17th comparison, after the 16 branches above.
+#if UNDECLARED_HOTFIX_DELEGATES // delegate types declared nowhere, so left out of the build
             if (type == typeof(__Gen_Hotfix_Delegate0))
             {
                 // Each "new X(Target)" is bound at compile time. If a delegate's signature changes
@@ -147,6 +148,7 @@ namespace XLua
                 // instead of failing later when the call reaches Lua.
                 return new __Gen_Hotfix_Delegate0(SystemVoid);
             }
+#endif
 
             if (type == typeof(__Gen_Hotfix_Delegate1))
             {
@@ -175,6 +177,7 @@ namespace XLua
                 return new __Gen_Hotfix_Delegate5(UnityEngineGameObject);
             }
 
+#if UNDECLARED_HOTFIX_DELEGATES // delegate types declared nowhere, so left out of the build
             if (type == typeof(__Gen_Hotfix_Delegate6))
             {
                 return new __Gen_Hotfix_Delegate6(SystemVoid);
@@ -194,6 +197,7 @@ namespace XLua
             {
                 return new __Gen_Hotfix_Delegate9(SystemVoid);
             }
+#endif
 
             if (type == typeof(__Gen_Hotfix_Delegate10))
             {
@@ -418,6 +422,7 @@ namespace XLua
                 return new __Gen_Hotfix_Delegate51(SystemInt32);
             }
 
+#if UNDECLARED_HOTFIX_DELEGATES // delegate types declared nowhere, so left out of the build
             if (type == typeof(__Gen_Hotfix_Delegate52))
             {
                 return new __Gen_Hotfix_Delegate52(DestinyGameItemSource);
@@ -667,6 +672,7 @@ namespace XLua
             {
                 return new __Gen_Hotfix_Delegate99(DestinyGameNPCSource);
             }
+#endif
 
             if (type == typeof(__Gen_Hotfix_Delegate100))
             {

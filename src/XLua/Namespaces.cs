@@ -9,6 +9,5 @@ namespace Assets.Scripts.Download { }
 namespace Assets.Scripts.JobSystem { }
 namespace Assets.Scripts.Window { }
 namespace Hotfix_LT.UI { }
-namespace XLuaTest { }
 namespace ProtoBuf { }
 namespace UnityEngine.UI { }

@@ -5,12 +5,25 @@ using Xunit;
 
 public class XLuaTests
 {
-    static DelegateBridge Bridge(LuaEnv env, string function)
+    static KeraLua.Lua PushFunction(LuaEnv env, string function)
     {
         env.DoString("test_f = " + function);
         KeraLua.Lua s = KeraLua.Lua.FromIntPtr(env.L);
         s.GetGlobal("test_f");
-        return new DelegateBridge(s.Ref(LuaRegistry.Index), env);
+        return s;
+    }
+
+    static DelegateBridge Bridge(LuaEnv env, string function)
+    {
+        return new DelegateBridge(PushFunction(env, function).Ref(LuaRegistry.Index), env);
+    }
+
+    static T Hotfix<T>(LuaEnv env, string function) where T : System.Delegate
+    {
+        KeraLua.Lua s = PushFunction(env, function);
+        T d = (T)env.translator.CreateDelegateBridge(env.L, typeof(T), -1);
+        s.Pop(1);
+        return d;
     }
 
     [Fact]
@@ -80,5 +93,28 @@ public class XLuaTests
         Assert.Equal(new object[] { false, "invalid arguments to Destiny.Game.Equip constructor!",
             false, "invalid lua type for Destiny.Game.AttributeType! Expect number or string, got + LUA_TUSERDATA",
             false, "invalid string for Destiny.Game.AttributeType!" }, r);
+    }
+
+    [Fact]
+    public void LuaFunctionBecomesHotfixDelegate()
+    {
+        using LuaEnv env = new LuaEnv();
+        __Gen_Hotfix_Delegate1 f = Hotfix<__Gen_Hotfix_Delegate1>(env, "function(self, a, b) return self.EquipID + a * b end");
+        Assert.Equal(17, f(new Equip(5, EquipBasicPosition.Weapon), 3, 4));
+        DelegateBridge bridge = (DelegateBridge)f.Target;
+        Assert.Throws<System.InvalidCastException>(() => bridge.GetDelegateByType(typeof(System.Action<int>)));
+        Assert.Throws<System.InvalidCastException>(() => bridge.GetDelegateByType(null));
+    }
+
+    [Fact]
+    public void OutAndRefParametersComeBackAsExtraResults()
+    {
+        using LuaEnv env = new LuaEnv();
+        const string script = "function(self, a, c) return a + 1, a / 2, c .. '!' end";
+        string c = "hi";
+        Assert.Equal(4, Hotfix<__Gen_Hotfix_Delegate3>(env, script)(null, 3, out double b, ref c));
+        Assert.Equal((1.5, "hi!"), (b, c));
+        Assert.Equal(8, Hotfix<TestOutDelegate>(env, script)(new HotfixCalc(), 7, out b, ref c));
+        Assert.Equal((3.5, "hi!!"), (b, c));
     }
 }

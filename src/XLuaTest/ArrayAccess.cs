@@ -1,0 +1,4 @@
+namespace XLuaTest
+{
+    public delegate void ArrayAccess(System.Array arr);
+}

@@ -1,0 +1,4 @@
+namespace XLuaTest
+{
+    public delegate MyStruct CustomValueTypeParam(MyStruct p);
+}

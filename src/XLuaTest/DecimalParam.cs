@@ -1,0 +1,4 @@
+namespace XLuaTest
+{
+    public delegate decimal DecimalParam(decimal p);
+}

@@ -1,0 +1,4 @@
+namespace XLuaTest
+{
+    public delegate MyEnum EnumParam(MyEnum p);
+}

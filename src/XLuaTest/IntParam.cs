@@ -1,0 +1,4 @@
+namespace XLuaTest
+{
+    public delegate int IntParam(int p);
+}

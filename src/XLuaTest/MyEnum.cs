@@ -1,0 +1,6 @@
+namespace XLuaTest
+{
+    public enum MyEnum
+    {
+    }
+}
