@@ -2,5 +2,8 @@ namespace Destiny.Game
 {
     public class MobModel
     {
+        public int mobID;
+
+        public string unitTag;
     }
 }
