@@ -3,6 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Destiny.Framework;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Destiny.Game
 {
