@@ -61,6 +61,17 @@ namespace Destiny.Game
 
         public void SetAbilityIDorStatusID(BattleActionInstance back)
         {
+            if (back.CastAbility != null)
+            {
+                AbilityID = back.CastAbility.Data.AbilityID;
+                Level = back.CastAbility.Level;
+                StoneID = back.CastAbility.StoneID;
+            }
+            else if (back.Status != null)
+            {
+                AbilityID = back.Status.AbilityID;
+                Level = back.Status.Level;
+            }
         }
 
         // Battle statistics skip a damage that is no normal attack and has no ability.
