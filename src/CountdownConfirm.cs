@@ -3,13 +3,25 @@ using UnityEngine;
 
 public static class CountdownConfirm
 {
+    // The dialog on screen: what its countdown, accept and decline buttons do; null when hidden.
+    public static Action Tick;
+
+    public static Action Accept;
+
+    public static Action Decline;
+
     public static void Show(string title, MonoBehaviour content, CountdownBar bar, int seconds, string button, Action onTick, Action onAccept, Action onDecline)
     {
         Logger.Log("[UI] CountdownConfirm", title, seconds);
+        Tick = onTick;
+        Accept = onAccept;
+        Decline = onDecline;
     }
 
     public static void Hide()
     {
-        Logger.Log("[UI] CountdownConfirm hidden");
+        Tick = null;
+        Accept = null;
+        Decline = null;
     }
 }

@@ -1,6 +1,6 @@
 public static class UIManager
 {
-    public static void ShowMessage(string message, bool isTrue)
+    public static void ShowMessage(string message, bool isTrue = true)
     {
         Logger.Log("[UI]", message);
     }
@@ -8,5 +8,15 @@ public static class UIManager
     public static void ShowTransMessage(string key, bool isTrue = true)
     {
         ShowMessage(TranslationHelper.Translate(key), isTrue);
+    }
+
+    public static void ShowLoading(string message)
+    {
+        Logger.Log("[UI] loading", message);
+    }
+
+    public static void HideLoading()
+    {
+        Logger.Log("[UI] loading hidden");
     }
 }

@@ -88,7 +88,7 @@ public class ServerReplyTests
     }
 
     [Fact]
-    public void DuelIsDeclinedInBattleAndAcceptedInTown()
+    public void DuelIsDeclinedInBattleAndAnsweredInTown()
     {
         string sender = Guid.NewGuid().ToString();
         LoadManager.loadedLevelName = "BattleScene";
@@ -100,6 +100,13 @@ public class ServerReplyTests
         Assert.Empty(heard);
 
         LoadManager.loadedLevelName = "Town";
+        GameServer.Requests.Clear();
+        AssetBundleLoader.getInstance().Prefabs["UI/Components/Social/ConfirmContent_BeChallenged"] = go => go.AddComponent<ConfirmContent_BeChallenged>().Bar = go.AddComponent<CountdownBar>();
+        SocialDispatcher.SocialFightReceive(Msg(ints: new[] { 10, 1, 2, 3 }, strs: new[] { sender, "S", "Title" }, dats: new[] { TimeHelper.GetServerTime().AddSeconds(30) }));
+        CountdownConfirm.Accept();
+        Assert.Equal(sender, LocalCache.CurrentFriendID);
+        Assert.Equal(new object[] { sender, true }, GameServer.Requests.Single().Value);
+
         SocialDispatcher.SocialFightAccept(Msg(strs: new[] { "fight-1", "pvp" }));
         Assert.Equal("fight-1", LocalCache.CurrentFriendBattleUniqueID);
         Assert.True(WindowManager.IsWindowOpened(WindowType.Formation));

@@ -1,4 +1,5 @@
 using System;
+using Destiny.Game;
 
 namespace Destiny.Framework
 {

@@ -13,5 +13,10 @@ namespace Destiny.Framework
         {
             return DateTime.Now;
         }
+
+        public static long GetUnixTimeByTime(DateTime time)
+        {
+            return new DateTimeOffset(time).ToUnixTimeSeconds();
+        }
     }
 }

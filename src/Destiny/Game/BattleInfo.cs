@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Destiny.Net;
 using ProtoBuf;
 
 namespace Destiny.Game
@@ -11,5 +13,8 @@ namespace Destiny.Game
 
         [ProtoMember(2)]
         public BattleInfoVar Var { get; set; }
+
+        public List<BattleGroupInfo> GroupList = new List<BattleGroupInfo>();
+        public List<Chest> ChestList = new List<Chest>();
     }
 }

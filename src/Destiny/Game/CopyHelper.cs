@@ -315,7 +315,7 @@ namespace Destiny.Game
             }
             else if (history != null && history.StarLevel >= 3)
             {
-                return false;
+                return true;
             }
             return false;
 

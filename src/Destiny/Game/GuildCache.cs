@@ -5,5 +5,7 @@ namespace Destiny.Game
         public static readonly GuildCache Instance = new GuildCache();
 
         public GuildDetailDisplay MyGuildDetail;
+
+        public GuildGamer MyGuildGamer;
     }
 }

@@ -26,5 +26,19 @@ namespace Destiny.Game
         public static byte[] EncryptIV;
 
         public static Guid CurrentBattleID;
+
+        public static string ServerID;
+
+        public static string ServerName;
+
+        public static string ServerIP;
+
+        public static int ServerWebPort;
+
+        public static string UserName;
+
+        public static float ClientStartTime;
+
+        public static BattleModeEnum BattleMode;
     }
 }

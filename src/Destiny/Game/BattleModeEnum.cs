@@ -1,0 +1,8 @@
+namespace Destiny.Game
+{
+    public enum BattleModeEnum
+    {
+        Record,
+        Multiple
+    }
+}

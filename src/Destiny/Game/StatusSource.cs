@@ -1,0 +1,9 @@
+namespace Destiny.Game
+{
+    public class StatusSource
+    {
+        public BattleStatusType Type;
+        public float HaloRange;
+        public bool BuffInStatistic;
+    }
+}
