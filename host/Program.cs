@@ -10,6 +10,7 @@ public static class Program
     {
         LocalCache.ServerIP = "127.0.0.1";
         GameObject listener = new GameObject("ClientListener");
+        listener.AddComponent<ClientListener>();
         listener.AddComponent<SDK>();
         new GameObject("FirstLoad").AddComponent<FirstLoad>();
         LoadManager.loadedLevelName = "FirstLoad";
