@@ -3,7 +3,7 @@ namespace UnityEngine
 {
     public static class Random
     {
-        private static System.Random random = new System.Random();
+        private static readonly System.Random random = new System.Random();
 
         /// <summary>
         /// An int from min, included, to max, excluded; min when max is not above it.
@@ -19,11 +19,6 @@ namespace UnityEngine
         public static float Range(float min, float max)
         {
             return min + (float)random.NextDouble() * (max - min);
-        }
-
-        public static void InitState(int seed)
-        {
-            random = new System.Random(seed);
         }
     }
 }
