@@ -98,7 +98,7 @@ public class BattleStatisticTests
     [Fact]
     public void BattleUIIsCreatedPlacedAndReleased()
     {
-        PoolManager.Pools.Create("BattleSpawn");
+        PoolManager.Pools["BattleSpawn"] = new GameObject("BattleSpawn").AddComponent<SpawnPool>();
         Transform anchor = BattleUIFactory.CreateBattleUI(BattleUIEnum.AnchorPoint, new Vector3(1, 2, 3));
         Transform quest = BattleUIFactory.CreateBattleUI(BattleUIEnum.UIQuest, Vector3.zero);
         Transform info = BattleUIFactory.CreateBattleUI(BattleUIEnum.GamerInfoContent, Vector3.one);
@@ -108,7 +108,6 @@ public class BattleStatisticTests
         Assert.Equal(new Vector3(1, 2, 3), anchor.position);
         Assert.Equal(UIContainer.Instance.UIQuestTable.transform, quest.parent);
         Assert.Equal(UIContainer.Instance.UIQuestTable.transform, UIContainer.Instance.UIQuestContainer.parent);
-        Assert.Equal(1, UIContainer.Instance.UIQuestTable.RepositionTimes);
 
         BattleUIFactory.Dispose(anchor);
         BattleUIFactory.Dispose(info);

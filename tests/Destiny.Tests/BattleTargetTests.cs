@@ -197,7 +197,8 @@ public class BattleTargetTests
         SourceCache<AbilitySource>.Load(new List<AbilitySource>
         {
             new AbilitySource { AbilityID = 7, SelectOperator = SelectOperatorEnum.Range, SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.InCamp },
-            new AbilitySource { AbilityID = 8, SelectOperator = SelectOperatorEnum.Summon, SelectCamp = SelectTargerCampEnum.Myself }
+            new AbilitySource { AbilityID = 8, SelectOperator = SelectOperatorEnum.Summon, SelectCamp = SelectTargerCampEnum.Myself },
+            new AbilitySource { AbilityID = 9, SelectOperator = SelectOperatorEnum.None, SelectCamp = SelectTargerCampEnum.Myself }
         });
         Destiny2Manager.DragEnd = false;
         Destiny2Manager.BattleRecordTemp.ArrPara.SystemUniqueTag = null;
@@ -216,6 +217,9 @@ public class BattleTargetTests
         GameControl.Instance.DictOperationMob["other"] = other;
         BattleAbilityHelper.CastDestinyAbilityByOther(caster, 8, 1, 0, new Vector3(3, 0, 3), true, "other", 1, 0, null, default(StoneEffectType), true, 0);
         Assert.Equal(new Vector3(3, 0, 3), other.transform.position);
+
+        BattleAbilityHelper.CastDestinyAbilityByOther(caster, 9, 1, 0, Vector3.zero, true, "other", 1, 0, null, default(StoneEffectType), true, 0);
+        Assert.True(UnityEngine.Object.FindObjectOfType<BattleAbilityReady>() != null);
     }
 
     [Fact]

@@ -21,7 +21,10 @@ namespace Destiny.Framework
             return instance;
         }
 
-        public Dictionary<string, Action<GameObject>> Prefabs = new Dictionary<string, Action<GameObject>>();
+        public Dictionary<string, Action<GameObject>> Prefabs = new Dictionary<string, Action<GameObject>>
+        {
+            { "Battle/Common/Item/AbilityReady", obj => obj.AddComponent<Destiny.Game.BattleAbilityReady>() }
+        };
 
         public GameObject CreateGameObject(string path)
         {

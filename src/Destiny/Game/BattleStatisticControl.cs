@@ -131,7 +131,7 @@ namespace Destiny.Game {
 			}
 			// The grouping is a || b || (c && d): a status with no duration, or one whose type is
 			// neither Buff nor BuffCantDispel, is recorded only when its Data.BuffInStatistic is
-			// set. A null status is passed over.
+			// set.
 			if (status == null || status.Duration <= 0 || status.Data.Type != BattleStatusType.Buff && status.Data.Type != BattleStatusType.BuffCantDispel){
 				if (status == null || !status.Data.BuffInStatistic){
 					return ;
