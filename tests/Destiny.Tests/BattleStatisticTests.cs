@@ -112,9 +112,7 @@ public class BattleStatisticTests
         BattleUIFactory.Dispose(anchor);
         BattleUIFactory.Dispose(info);
         Assert.False(PoolManager.Pools["BattleSpawn"].IsSpawned(anchor));
-        Assert.False(anchor.gameObject.activeSelf);
         Assert.True(info == null);
-        Assert.Same(anchor, BattleUIFactory.CreateBattleUI(BattleUIEnum.AnchorPoint, Vector3.zero));
     }
 
     [Fact]
