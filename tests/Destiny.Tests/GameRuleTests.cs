@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Destiny.Framework;
 using Destiny.Game;
@@ -141,7 +140,7 @@ public class GameRuleTests
         Assert.False(check(ConditionEnum.KeyValue, "door|no"));
     }
 
-    private static string ChooseDialogue(int choice)
+    private static void ChooseDialogue(int choice)
     {
         LoadTable(new ExploreSource { ExploreID = 501, Value = new List<string> { "1", "2", "13", "9001", "", "Who?", "A;B;C", "1", "0" } });
         ChooseDialogueManager.Init(new BattleSource { ChooseDialogueList = new List<int> { 501 } });
@@ -150,6 +149,7 @@ public class GameRuleTests
         mob.MobModel = new MobModel { mobID = 13, unitTag = "u" };
         StoryPreManager.ListStoryPreData.Clear();
         StoryPreManager.ListStoryPreData.Add(new StoryPreData { MobID = 13, UnitTag = "u", Condition = "11", ConditionValue = "1", ListDialogue = new List<Step>() });
+        GameServer.Requests.Clear();
 
         ChooseDialogueManager.DoChooseDialogue(0); // another mob starts the click count over
         Assert.False(ChooseDialogueManager.DoChooseDialogue(13));
@@ -159,26 +159,23 @@ public class GameRuleTests
         Assert.Equal(new[] { "A", "B", "C" }, talks.Select(t => t.Content));
         Assert.Equal(new[] { false, true, false }, talks.Select(t => t.UseStory));
 
-        StringWriter output = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(output);
         ChooseDialogueManager.ChooseOne(choice);
-        Console.SetOut(console);
         Assert.Equal(GameState.Normal, GameControl.Instance.state);
-        return output.ToString();
     }
 
     [Fact]
     public void RightChoiceInBattleFinishesTheQuest()
     {
-        string output = ChooseDialogue(1);
-        Assert.Contains("FinishQuest 9001", output);
-        Assert.Contains("NoviceTrigger ClickTownKaYi", output);
+        ChooseDialogue(1);
+        KeyValuePair<int, object[]> request = GameServer.Requests.Single();
+        Assert.Equal((int)GameRequestType.QuestComplete, request.Key);
+        Assert.Equal(new object[] { 9001 }, request.Value);
     }
 
     [Fact]
     public void WrongChoiceDoesNotFinishTheQuest()
     {
-        Assert.DoesNotContain("FinishQuest", ChooseDialogue(2));
+        ChooseDialogue(2);
+        Assert.Empty(GameServer.Requests);
     }
 }

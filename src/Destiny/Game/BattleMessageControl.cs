@@ -15,7 +15,7 @@ namespace Destiny.Game
 
         public void FinishQuest(int questID)
         {
-            Logger.Log("FinishQuest", questID);
+            ClientHelper.SendRequest(ClientListener.getInstance(), GameRequestType.QuestComplete, questID);
         }
     }
 }

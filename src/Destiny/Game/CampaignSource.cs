@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class CampaignSource : ISource
+    public class CampaignSource
     {
         public int SourceVersion { get; set; }
 
@@ -76,13 +76,5 @@ namespace Destiny.Game
         public List<BasicRoleRequirementConfig> IncludeBasicRoleList { get; set; }
 
         public List<int> RequireBasicRoleList { get; set; }
-
-        public int SourceID { get { return CampaignID; } set { CampaignID = value; } }
-
-        public string SourceName { get { return "CampaignSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

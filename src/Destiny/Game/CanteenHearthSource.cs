@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class CanteenHearthSource : ISource
+    public class CanteenHearthSource
     {
         public int SourceVersion { get; set; }
 
@@ -12,13 +11,5 @@ namespace Destiny.Game
         public string Name { get; set; }
 
         public List<SystemQueueConfig> QueueList { get; set; }
-
-        public int SourceID { get { return CanteenHearthID; } set { CanteenHearthID = value; } }
-
-        public string SourceName { get { return "CanteenHearthSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

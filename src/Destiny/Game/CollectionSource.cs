@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class CollectionSource : ISource
+    public class CollectionSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +16,5 @@ namespace Destiny.Game
         public List<TagText> TextList { get; set; }
 
         public Rarity Rarity { get; set; }
-
-        public int SourceID { get { return CollectionID; } set { CollectionID = value; } }
-
-        public string SourceName { get { return "CollectionSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

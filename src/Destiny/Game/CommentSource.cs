@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class CommentSource : ISource
+    public class CommentSource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +18,5 @@ namespace Destiny.Game
         public int InitialUp { get; set; }
 
         public int CommentSourceID { get; set; }
-
-        public int SourceID { get { return CommentID; } set { CommentID = value; } }
-
-        public string SourceName { get { return "CommentSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class DailyActivitySource : ISource
+    public class DailyActivitySource
     {
         public int SourceVersion { get; set; }
 
@@ -26,13 +26,5 @@ namespace Destiny.Game
         public int RequireLevel { get; set; }
 
         public List<MaterialItem> FinalRewardList { get; set; }
-
-        public int SourceID { get { return DailyActivityID; } set { DailyActivityID = value; } }
-
-        public string SourceName { get { return "DailyActivitySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class DailyCopySource : ISource
+    public class DailyCopySource
     {
         public int SourceVersion { get; set; }
 
@@ -34,13 +34,5 @@ namespace Destiny.Game
         public DailyCopyType Type { get; set; }
 
         public List<GameValue> RewardValueList { get; set; }
-
-        public int SourceID { get { return DailyCopyID; } set { DailyCopyID = value; } }
-
-        public string SourceName { get { return "DailyCopySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class DialogueImgSource : ISource
+    public class DialogueImgSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +15,5 @@ namespace Destiny.Game
         public List<DialogueImgComponent> ListComponent { get; set; }
 
         public int ImgSeq { get; set; }
-
-        public int SourceID { get { return ImgID; } set { ImgID = value; } }
-
-        public string SourceName { get { return "DialogueImgSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class EnchantStoneSource : ISource
+    public class EnchantStoneSource
     {
         public int SourceVersion { get; set; }
 
@@ -12,13 +11,5 @@ namespace Destiny.Game
         public string Name { get; set; }
 
         public List<RankAttributeValue> RankAttributeList { get; set; }
-
-        public int SourceID { get { return EnchantStoneID; } set { EnchantStoneID = value; } }
-
-        public string SourceName { get { return "EnchantStoneSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class EquipSource : ISource
+    public class EquipSource
     {
         public int SourceVersion { get; set; }
 
@@ -30,13 +30,5 @@ namespace Destiny.Game
         public List<ItemReward> StarUpMaterialItemList { get; set; }
 
         public EquipRarityType RarityType { get; set; }
-
-        public int SourceID { get { return EquipID; } set { EquipID = value; } }
-
-        public string SourceName { get { return "EquipSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

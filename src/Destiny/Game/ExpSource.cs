@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ExpSource : ISource
+    public class ExpSource
     {
         public int SourceVersion { get; set; }
 
@@ -14,13 +13,5 @@ namespace Destiny.Game
         public ExpType Type { get; set; }
 
         public List<LevelExp> ExpTable { get; set; }
-
-        public int SourceID { get { return ExpID; } set { ExpID = value; } }
-
-        public string SourceName { get { return "ExpSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class FashionSource : ISource
+    public class FashionSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public List<FashionAppendix> FashionAppendixList { get; set; }
 
         public List<TagText> TextList { get; set; }
-
-        public int SourceID { get { return FashionID; } set { FashionID = value; } }
-
-        public string SourceName { get { return "FashionSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class FeatureSource : ISource
+    public class FeatureSource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +18,5 @@ namespace Destiny.Game
         public string Icon { get; set; }
 
         public List<TagText> TextList { get; set; }
-
-        public int SourceID { get { return FeatureID; } set { FeatureID = value; } }
-
-        public string SourceName { get { return "FeatureSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

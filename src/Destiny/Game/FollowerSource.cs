@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class FollowerSource : ISource
+    public class FollowerSource
     {
         public int SourceVersion { get; set; }
 
@@ -26,13 +26,5 @@ namespace Destiny.Game
         public float ZoneScale { get; set; }
 
         public FollowerType Type { get; set; }
-
-        public int SourceID { get { return ExpID; } set { ExpID = value; } }
-
-        public string SourceName { get { return "FollowerSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class GameValueSource : ISource
+    public class GameValueSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +16,5 @@ namespace Destiny.Game
         public GameValueType Type { get; set; }
 
         public List<Redirection> FromList { get; set; }
-
-        public int SourceID { get { return GameValueID; } set { GameValueID = value; } }
-
-        public string SourceName { get { return "GameValueSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

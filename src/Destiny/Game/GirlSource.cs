@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class GirlSource : ISource
+    public class GirlSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +16,5 @@ namespace Destiny.Game
         public List<GirlDialog> DialogList { get; set; }
 
         public int MobID { get; set; }
-
-        public int SourceID { get { return GirlID; } set { GirlID = value; } }
-
-        public string SourceName { get { return "GirlSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

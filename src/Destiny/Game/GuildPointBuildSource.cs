@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class GuildPointBuildSource : ISource
+    public class GuildPointBuildSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +21,5 @@ namespace Destiny.Game
         public List<MaterialItem> RewardValueList { get; set; }
 
         public int RMB { get; set; }
-
-        public int SourceID { get { return GuildPointBuildID; } set { GuildPointBuildID = value; } }
-
-        public string SourceName { get { return "GuildPointBuildSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

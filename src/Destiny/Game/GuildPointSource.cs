@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class GuildPointSource : ISource
+    public class GuildPointSource
     {
         public int SourceVersion { get; set; }
 
@@ -24,13 +24,5 @@ namespace Destiny.Game
         public int FullProsperity { get; set; }
 
         public int InitDominance { get; set; }
-
-        public int SourceID { get { return PointID; } set { PointID = value; } }
-
-        public string SourceName { get { return "GuildPointSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

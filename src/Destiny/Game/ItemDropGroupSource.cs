@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ItemDropGroupSource : ISource
+    public class ItemDropGroupSource
     {
         public int SourceVersion { get; set; }
 
@@ -12,13 +11,5 @@ namespace Destiny.Game
         public string Name { get; set; }
 
         public List<ItemDrop> DropList { get; set; }
-
-        public int SourceID { get { return ItemDropGroupID; } set { ItemDropGroupID = value; } }
-
-        public string SourceName { get { return "ItemDropGroupSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ItemSource : ISource
+    public class ItemSource
     {
         public int SourceVersion { get; set; }
 
@@ -80,13 +80,5 @@ namespace Destiny.Game
         public int GuildDonateGiveNum { get; set; }
 
         public int GuildDonateDonation { get; set; }
-
-        public int SourceID { get { return ItemID; } set { ItemID = value; } }
-
-        public string SourceName { get { return "ItemSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

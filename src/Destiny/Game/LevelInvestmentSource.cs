@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class LevelInvestmentSource : ISource
+    public class LevelInvestmentSource
     {
         public int SourceVersion { get; set; }
 
@@ -14,13 +14,5 @@ namespace Destiny.Game
         public List<TagText> TextList { get; set; }
 
         public List<ValueRewardConfig> RewardList { get; set; }
-
-        public int SourceID { get { return LevelInvestmentID; } set { LevelInvestmentID = value; } }
-
-        public string SourceName { get { return "LevelInvestmentSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MailTemplateSource : ISource
+    public class MailTemplateSource
     {
         public int SourceVersion { get; set; }
 
@@ -14,13 +14,5 @@ namespace Destiny.Game
         public MailTemplateType Type { get; set; }
 
         public List<TagText> TextList { get; set; }
-
-        public int SourceID { get { return MailTemplateID; } set { MailTemplateID = value; } }
-
-        public string SourceName { get { return "MailTemplateSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MealBuffSource : ISource
+    public class MealBuffSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public int Value2 { get; set; }
 
         public string Icon { get; set; }
-
-        public int SourceID { get { return MealBuffID; } set { MealBuffID = value; } }
-
-        public string SourceName { get { return "MealBuffSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

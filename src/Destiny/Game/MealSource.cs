@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MealSource : ISource
+    public class MealSource
     {
         public int SourceVersion { get; set; }
 
@@ -32,13 +32,5 @@ namespace Destiny.Game
         public string Icon1 { get; set; }
 
         public bool ForbidMake { get; set; }
-
-        public int SourceID { get { return MealID; } set { MealID = value; } }
-
-        public string SourceName { get { return "MealSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MiJingRoomSource : ISource
+    public class MiJingRoomSource
     {
         public int SourceVersion { get; set; }
 
@@ -20,13 +20,5 @@ namespace Destiny.Game
         public string RoomMark { get; set; }
 
         public string RoomMapTag { get; set; }
-
-        public int SourceID { get { return MiJingRoomID; } set { MiJingRoomID = value; } }
-
-        public string SourceName { get { return "MiJingRoomSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MiJingSource : ISource
+    public class MiJingSource
     {
         public int SourceVersion { get; set; }
 
@@ -58,13 +58,5 @@ namespace Destiny.Game
         public List<DifficultyRequireInt> PickCardDropGroup { get; set; }
 
         public List<DifficultyRequireInt> FreePickCardRequireTime { get; set; }
-
-        public int SourceID { get { return MiJingID; } set { MiJingID = value; } }
-
-        public string SourceName { get { return "MiJingSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

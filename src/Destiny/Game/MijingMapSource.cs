@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MijingMapSource : ISource
+    public class MijingMapSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +21,5 @@ namespace Destiny.Game
         public List<MijingOrnamentConfig> OrnamentList { get; set; }
 
         public string MapPos { get; set; }
-
-        public int SourceID { get { return MapID; } set { MapID = value; } }
-
-        public string SourceName { get { return "MijingMapSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MijingZoneSource : ISource
+    public class MijingZoneSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +15,5 @@ namespace Destiny.Game
         public List<MiJingZoneData> MiJingZoneDataList { get; set; }
 
         public int Order { get; set; }
-
-        public int SourceID { get { return ID; } set { ID = value; } }
-
-        public string SourceName { get { return "MijingZoneSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

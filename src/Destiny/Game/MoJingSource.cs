@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MoJingSource : ISource
+    public class MoJingSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public List<RankAttributeValue> GrowthAttributeTable { get; set; }
 
         public MoJingAttributeType MoJingAttributeType { get; set; }
-
-        public int SourceID { get { return MoJingID; } set { MoJingID = value; } }
-
-        public string SourceName { get { return "MoJingSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

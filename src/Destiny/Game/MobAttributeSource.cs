@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MobAttributeSource : ISource
+    public class MobAttributeSource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +17,5 @@ namespace Destiny.Game
         public MobAttributeType Type { get; set; }
 
         public MobAttributeTargetType TargetType { get; set; }
-
-        public int SourceID { get { return MobAttributeID; } set { MobAttributeID = value; } }
-
-        public string SourceName { get { return "MobAttributeSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MobModelSource : ISource
+    public class MobModelSource
     {
         public int SourceVersion { get; set; }
 
@@ -48,13 +48,5 @@ namespace Destiny.Game
         public string CriticalEffect { get; set; }
 
         public bool StopAnimAfterWin { get; set; }
-
-        public int SourceID { get { return MobModelID; } set { MobModelID = value; } }
-
-        public string SourceName { get { return "MobModelSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

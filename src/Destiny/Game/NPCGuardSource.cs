@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class NPCGuardSource : ISource
+    public class NPCGuardSource
     {
         public int SourceVersion { get; set; }
 
@@ -20,13 +20,5 @@ namespace Destiny.Game
         public List<NPCGuardNode> PathNodeList { get; set; }
 
         public int Fighting { get; set; }
-
-        public int SourceID { get { return NPCGuardID; } set { NPCGuardID = value; } }
-
-        public string SourceName { get { return "NPCGuardSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

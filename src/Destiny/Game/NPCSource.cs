@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class NPCSource : ISource
+    public class NPCSource
     {
         public int SourceVersion { get; set; }
 
@@ -60,13 +60,5 @@ namespace Destiny.Game
         public string RequireCompleteQuestObjectiveShow { get; set; }
 
         public bool IsNPCTurnDisable { get; set; }
-
-        public int SourceID { get { return NPCID; } set { NPCID = value; } }
-
-        public string SourceName { get { return "NPCSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

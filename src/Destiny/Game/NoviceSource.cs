@@ -1,8 +1,7 @@
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class NoviceSource : ISource
+    public class NoviceSource
     {
         public int SourceVersion { get; set; }
 
@@ -11,13 +10,5 @@ namespace Destiny.Game
         public string Name { get; set; }
 
         public NoviceNode Node { get; set; }
-
-        public int SourceID { get { return NoviceID; } set { NoviceID = value; } }
-
-        public string SourceName { get { return "NoviceSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class OldStorySource : ISource
+    public class OldStorySource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +15,5 @@ namespace Destiny.Game
         public List<StoryUnit> UnitList { get; set; }
 
         public List<string> ModelList { get; set; }
-
-        public int SourceID { get { return StoryID; } set { StoryID = value; } }
-
-        public string SourceName { get { return "OldStorySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class OnceRMBGiftSource : ISource
+    public class OnceRMBGiftSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public string Icon { get; set; }
 
         public float Cash2 { get; set; }
-
-        public int SourceID { get { return OnceShopID; } set { OnceShopID = value; } }
-
-        public string SourceName { get { return "OnceRMBGiftSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class PetSource : ISource
+    public class PetSource
     {
         public int SourceVersion { get; set; }
 
@@ -34,13 +34,5 @@ namespace Destiny.Game
         public List<MobVoice> MobVoiceList { get; set; }
 
         public BattleProperty Property { get; set; }
-
-        public int SourceID { get { return PetID; } set { PetID = value; } }
-
-        public string SourceName { get { return "PetSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class PreLoadSource : ISource
+    public class PreLoadSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +15,5 @@ namespace Destiny.Game
         public List<PreLoadPath> ListPath { get; set; }
 
         public bool IsFirst { get; set; }
-
-        public int SourceID { get { return PreLoadID; } set { PreLoadID = value; } }
-
-        public string SourceName { get { return "PreLoadSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RaidBossSource : ISource
+    public class RaidBossSource
     {
         public int SourceVersion { get; set; }
 
@@ -42,13 +42,5 @@ namespace Destiny.Game
         public List<int> BattlePropertyForbiddenList { get; set; }
 
         public List<int> AdvanceStoneList { get; set; }
-
-        public int SourceID { get { return RaidBossID; } set { RaidBossID = value; } }
-
-        public string SourceName { get { return "RaidBossSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RankingMatchScuffleSource : ISource
+    public class RankingMatchScuffleSource
     {
         public int SourceVersion { get; set; }
 
@@ -26,13 +26,5 @@ namespace Destiny.Game
         public List<GameValue> RewardValueList { get; set; }
 
         public int AbilityID { get; set; }
-
-        public int SourceID { get { return RankingMatchScuffleID; } set { RankingMatchScuffleID = value; } }
-
-        public string SourceName { get { return "RankingMatchScuffleSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

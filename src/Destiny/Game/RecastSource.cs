@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RecastSource : ISource
+    public class RecastSource
     {
         public int SourceVersion { get; set; }
 
@@ -20,13 +19,5 @@ namespace Destiny.Game
         public int Duration { get; set; }
 
         public string Banner { get; set; }
-
-        public int SourceID { get { return RecastID; } set { RecastID = value; } }
-
-        public string SourceName { get { return "RecastSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

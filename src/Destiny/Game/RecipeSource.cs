@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RecipeSource : ISource
+    public class RecipeSource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public List<Redirection> RedirectionList { get; set; }
 
         public int Nation { get; set; }
-
-        public int SourceID { get { return RecipeID; } set { RecipeID = value; } }
-
-        public string SourceName { get { return "RecipeSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ReputationSource : ISource
+    public class ReputationSource
     {
         public int SourceVersion { get; set; }
 
@@ -30,13 +30,5 @@ namespace Destiny.Game
         public List<Redirection> FromList { get; set; }
 
         public int RelationShopID { get; set; }
-
-        public int SourceID { get { return ReputationID; } set { ReputationID = value; } }
-
-        public string SourceName { get { return "ReputationSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

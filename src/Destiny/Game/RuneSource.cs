@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RuneSource : ISource
+    public class RuneSource
     {
         public int SourceVersion { get; set; }
 
@@ -24,13 +24,5 @@ namespace Destiny.Game
         public string Icon { get; set; }
 
         public int BaseFighting { get; set; }
-
-        public int SourceID { get { return RuneID; } set { RuneID = value; } }
-
-        public string SourceName { get { return "RuneSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

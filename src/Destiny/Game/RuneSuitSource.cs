@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RuneSuitSource : ISource
+    public class RuneSuitSource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +18,5 @@ namespace Destiny.Game
         public int RequireLevel { get; set; }
 
         public List<RankAttributeValue> RankAttributeList { get; set; }
-
-        public int SourceID { get { return RuneSuitID; } set { RuneSuitID = value; } }
-
-        public string SourceName { get { return "RuneSuitSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

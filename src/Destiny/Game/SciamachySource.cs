@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SciamachySource : ISource
+    public class SciamachySource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +16,5 @@ namespace Destiny.Game
         public int BattleID { get; set; }
 
         public SciamachyMode Mode { get; set; }
-
-        public int SourceID { get { return SciamachyID; } set { SciamachyID = value; } }
-
-        public string SourceName { get { return "SciamachySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SecretLandSource : ISource
+    public class SecretLandSource
     {
         public int SourceVersion { get; set; }
 
@@ -60,13 +60,5 @@ namespace Destiny.Game
         public int AdvanceFighting { get; set; }
 
         public int RequireAcceptQuest { get; set; }
-
-        public int SourceID { get { return SecretLandID; } set { SecretLandID = value; } }
-
-        public string SourceName { get { return "SecretLandSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ShareSource : ISource
+    public class ShareSource
     {
         public int SourceVersion { get; set; }
 
@@ -20,13 +20,5 @@ namespace Destiny.Game
         public int FashionID { get; set; }
 
         public int CampaignID { get; set; }
-
-        public int SourceID { get { return ShareID; } set { ShareID = value; } }
-
-        public string SourceName { get { return "ShareSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

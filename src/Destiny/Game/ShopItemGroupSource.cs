@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ShopItemGroupSource : ISource
+    public class ShopItemGroupSource
     {
         public int SourceVersion { get; set; }
 
@@ -16,13 +15,5 @@ namespace Destiny.Game
         public int MaxLevel { get; set; }
 
         public List<ShopItem> ShopItemList { get; set; }
-
-        public int SourceID { get { return ShopItemGroupID; } set { ShopItemGroupID = value; } }
-
-        public string SourceName { get { return "ShopItemGroupSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

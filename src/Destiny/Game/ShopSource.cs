@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class ShopSource : ISource
+    public class ShopSource
     {
         public int SourceVersion { get; set; }
 
@@ -58,13 +58,5 @@ namespace Destiny.Game
         public string StartDate { get; set; }
 
         public string EndDate { get; set; }
-
-        public int SourceID { get { return ShopID; } set { ShopID = value; } }
-
-        public string SourceName { get { return "ShopSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SmithySource : ISource
+    public class SmithySource
     {
         public int SourceVersion { get; set; }
 
@@ -22,13 +22,5 @@ namespace Destiny.Game
         public List<ReserveItem> ReserveItemList { get; set; }
 
         public List<SystemQueueConfig> QueueList { get; set; }
-
-        public int SourceID { get { return SmithyID; } set { SmithyID = value; } }
-
-        public string SourceName { get { return "SmithySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

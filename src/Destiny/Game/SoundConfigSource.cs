@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SoundConfigSource : ISource
+    public class SoundConfigSource
     {
         public int SourceVersion { get; set; }
 
@@ -14,13 +13,5 @@ namespace Destiny.Game
         public List<SoundConfig> ConfigList { get; set; }
 
         public List<BattleMapSoundConfig> BattleMapConfigList { get; set; }
-
-        public int SourceID { get { return SoundConfigID; } set { SoundConfigID = value; } }
-
-        public string SourceName { get { return "SoundConfigSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,8 +1,7 @@
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SoundSource : ISource
+    public class SoundSource
     {
         public int SourceVersion { get; set; }
 
@@ -19,13 +18,5 @@ namespace Destiny.Game
         public string CueSheet { get; set; }
 
         public string CueName { get; set; }
-
-        public int SourceID { get { return SoundID; } set { SoundID = value; } }
-
-        public string SourceName { get { return "SoundSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

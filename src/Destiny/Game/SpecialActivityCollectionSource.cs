@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SpecialActivityCollectionSource : ISource
+    public class SpecialActivityCollectionSource
     {
         public int SourceVersion { get; set; }
 
@@ -24,13 +24,5 @@ namespace Destiny.Game
         public List<int> SpecialShopList { get; set; }
 
         public int ExchangeItemID { get; set; }
-
-        public int SourceID { get { return SpecialActivityCollectionID; } set { SpecialActivityCollectionID = value; } }
-
-        public string SourceName { get { return "SpecialActivityCollectionSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

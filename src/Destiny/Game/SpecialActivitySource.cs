@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SpecialActivitySource : ISource
+    public class SpecialActivitySource
     {
         public int SourceVersion { get; set; }
 
@@ -32,13 +32,5 @@ namespace Destiny.Game
         public string Icon { get; set; }
 
         public bool IsFromCollection { get; set; }
-
-        public int SourceID { get { return SpecialActivityID; } set { SpecialActivityID = value; } }
-
-        public string SourceName { get { return "SpecialActivitySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class StoneGroupSource : ISource
+    public class StoneGroupSource
     {
         public int SourceVersion { get; set; }
 
@@ -12,13 +11,5 @@ namespace Destiny.Game
         public string Name { get; set; }
 
         public List<RandomStone> StoneList { get; set; }
-
-        public int SourceID { get { return StoneGroupID; } set { StoneGroupID = value; } }
-
-        public string SourceName { get { return "StoneGroupSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class StoneSource : ISource
+    public class StoneSource
     {
         public int SourceVersion { get; set; }
 
@@ -60,13 +60,5 @@ namespace Destiny.Game
         public int RootID { get; set; }
 
         public BattleProperty Property { get; set; }
-
-        public int SourceID { get { return StoneID; } set { StoneID = value; } }
-
-        public string SourceName { get { return "StoneSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

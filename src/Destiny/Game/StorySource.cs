@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class StorySource : ISource
+    public class StorySource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +18,5 @@ namespace Destiny.Game
         public int BattleID { get; set; }
 
         public List<Step> StepList { get; set; }
-
-        public int SourceID { get { return StoryID; } set { StoryID = value; } }
-
-        public string SourceName { get { return "StorySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

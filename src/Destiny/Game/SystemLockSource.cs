@@ -1,8 +1,7 @@
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class SystemLockSource : ISource
+    public class SystemLockSource
     {
         public int SourceVersion { get; set; }
 
@@ -21,13 +20,5 @@ namespace Destiny.Game
         public bool BtnGuide { get; set; }
 
         public int Order { get; set; }
-
-        public int SourceID { get { return SystemLockID; } set { SystemLockID = value; } }
-
-        public string SourceName { get { return "SystemLockSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

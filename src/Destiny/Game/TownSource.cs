@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class TownSource : ISource
+    public class TownSource
     {
         public int SourceVersion { get; set; }
 
@@ -74,13 +74,5 @@ namespace Destiny.Game
         public int Order { get; set; }
 
         public bool HasQuartermaster { get; set; }
-
-        public int SourceID { get { return TownID; } set { TownID = value; } }
-
-        public string SourceName { get { return "TownSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class TreasuremapEventSource : ISource
+    public class TreasuremapEventSource
     {
         public int SourceVersion { get; set; }
 
@@ -26,13 +26,5 @@ namespace Destiny.Game
         public List<TreasuremapBoss> BossList { get; set; }
 
         public int ReputationValue { get; set; }
-
-        public int SourceID { get { return TreasuremapEventID; } set { TreasuremapEventID = value; } }
-
-        public string SourceName { get { return "TreasuremapEventSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

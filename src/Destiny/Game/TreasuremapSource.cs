@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class TreasuremapSource : ISource
+    public class TreasuremapSource
     {
         public int SourceVersion { get; set; }
 
@@ -36,13 +36,5 @@ namespace Destiny.Game
         public List<ItemReward> RewardDisplayList { get; set; }
 
         public List<RatioGameValue> NormalValueList { get; set; }
-
-        public int SourceID { get { return TreasuremapID; } set { TreasuremapID = value; } }
-
-        public string SourceName { get { return "TreasuremapSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class VIPBuySource : ISource
+    public class VIPBuySource
     {
         public int SourceVersion { get; set; }
 
@@ -28,13 +28,5 @@ namespace Destiny.Game
         public VIPBuyType BuyType { get; set; }
 
         public float Cost2 { get; set; }
-
-        public int SourceID { get { return VIPBuyID; } set { VIPBuyID = value; } }
-
-        public string SourceName { get { return "VIPBuySource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }
