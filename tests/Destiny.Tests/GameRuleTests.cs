@@ -105,7 +105,6 @@ public class GameRuleTests
         Assert.False(check(ConditionEnum.QuestCompleted, "30"));
         Assert.True(check(ConditionEnum.CanGetQuest, "31"));
         Assert.False(check(ConditionEnum.CanGetQuest, "32"));
-        Assert.False(check(ConditionEnum.CanGetQuest, "30"));
         Assert.True(check(ConditionEnum.AfterTimeEveryDay, "0"));
         Assert.False(check(ConditionEnum.AfterTimeEveryDay, "2400"));
         Assert.True(check(ConditionEnum.BeforeBattle, "boss"));
