@@ -1,9 +1,8 @@
 using System.Collections.Generic;
-using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class EffectSource : ISource
+    public class EffectSource
     {
         public int SourceVersion { get; set; }
 
@@ -14,13 +13,5 @@ namespace Destiny.Game
         public string MethodName { get; set; }
 
         public List<string> MethodValues { get; set; }
-
-        public int SourceID { get { return EffectID; } set { EffectID = value; } }
-
-        public string SourceName { get { return "EffectSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

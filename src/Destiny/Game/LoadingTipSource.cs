@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class LoadingTipSource : ISource
+    public class LoadingTipSource
     {
         public int SourceVersion { get; set; }
 
@@ -28,13 +28,5 @@ namespace Destiny.Game
         public int HeroID { get; set; }
 
         public int FashionID { get; set; }
-
-        public int SourceID { get { return LoadingTipID; } set { LoadingTipID = value; } }
-
-        public string SourceName { get { return "LoadingTipSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

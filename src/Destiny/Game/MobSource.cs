@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class MobSource : ISource
+    public class MobSource
     {
         public int SourceVersion { get; set; }
 
@@ -68,13 +68,5 @@ namespace Destiny.Game
         public float OffsetX { get; set; }
 
         public float OffsetY { get; set; }
-
-        public int SourceID { get { return MobID; } set { MobID = value; } }
-
-        public string SourceName { get { return "MobSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class OnlineRewardSource : ISource
+    public class OnlineRewardSource
     {
         public int SourceVersion { get; set; }
 
@@ -18,13 +18,5 @@ namespace Destiny.Game
         public int OnlineTime { get; set; }
 
         public int Order { get; set; }
-
-        public int SourceID { get { return OnlineRewardID; } set { OnlineRewardID = value; } }
-
-        public string SourceName { get { return "OnlineRewardSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }

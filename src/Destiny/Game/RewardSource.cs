@@ -3,7 +3,7 @@ using Destiny.Framework;
 
 namespace Destiny.Game
 {
-    public class RewardSource : ISource
+    public class RewardSource
     {
         public int SourceVersion { get; set; }
 
@@ -34,13 +34,5 @@ namespace Destiny.Game
         public string SDKTag { get; set; }
 
         public List<TagText> TextList { get; set; }
-
-        public int SourceID { get { return RewardID; } set { RewardID = value; } }
-
-        public string SourceName { get { return "RewardSource"; } }
-
-        public void Initialize()
-        {
-        }
     }
 }
