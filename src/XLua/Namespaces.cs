@@ -1,6 +1,5 @@
 // Namespaces that only the xLua files' using directives name.
 namespace Destiny.Core.Notify { }
-namespace Destiny.IO { }
 namespace Destiny.Log { }
 namespace Destiny.Network.Common { }
 namespace Destiny.Tools { }
@@ -9,5 +8,4 @@ namespace Assets.Scripts.Download { }
 namespace Assets.Scripts.JobSystem { }
 namespace Assets.Scripts.Window { }
 namespace Hotfix_LT.UI { }
-namespace ProtoBuf { }
 namespace UnityEngine.UI { }
