@@ -93,7 +93,6 @@ namespace XLua
                 case string str: s.PushString(str); break;
                 case byte[] bytes: s.PushBuffer(bytes); break;
                 case double or float or decimal: s.PushNumber(Convert.ToDouble(o)); break;
-                case char c: s.PushInteger(c); break;
                 case LuaBase luaBase: luaBase.PushSelf(L); break;
                 case LuaDLL.lua_CSFunction f: PushCSFunction(L, f); break;
                 default:
@@ -105,8 +104,7 @@ namespace XLua
 
         public void Push(IntPtr L, object o)
         {
-            if (o is Enum) PushObject(L, o);
-            else PushAny(L, o);
+            PushAny(L, o);
         }
 
         // One userdata per object (and per enum value) while Lua holds it, so == keeps identity.
@@ -145,7 +143,6 @@ namespace XLua
         public object GetObject(IntPtr L, int index, Type type)
         {
             KeraLua.Lua s = LuaDLL.Lua.S(L);
-            type = Nullable.GetUnderlyingType(type) ?? type;
             switch (s.Type(index))
             {
                 case LuaType.Boolean:
@@ -155,7 +152,7 @@ namespace XLua
                     if (type == typeof(object)) return s.IsInteger(index) ? s.ToInteger(index) : s.ToNumber(index);
                     return Convert.ChangeType(s.ToNumber(index), type);
                 case LuaType.String:
-                    return type == typeof(byte[]) ? s.ToBuffer(index, false) : s.ToString(index, false);
+                    return s.ToString(index, false);
                 case LuaType.UserData:
                     return FastGetCSObj(L, index);
                 case LuaType.Table:
@@ -176,14 +173,9 @@ namespace XLua
 
         public bool Assignable<T>(IntPtr L, int index)
         {
-            Type type = typeof(T);
             switch (LuaDLL.Lua.S(L).Type(index))
             {
-                case LuaType.None:
-                case LuaType.Nil: return !type.IsValueType;
-                case LuaType.Number: return type.IsEnum || type.IsPrimitive;
-                case LuaType.String: return type == typeof(string);
-                case LuaType.Boolean: return type == typeof(bool);
+                case LuaType.Number: return typeof(T).IsEnum || typeof(T).IsPrimitive;
                 case LuaType.UserData: return FastGetCSObj(L, index) is T;
                 default: return false;
             }
