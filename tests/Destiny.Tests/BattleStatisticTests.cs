@@ -158,7 +158,7 @@ public class BattleStatisticTests
 
         LocalCache.BattleMode = BattleModeEnum.Record;
         GameControl.Instance.LoadFinished = true;
-        BattleRecordManager.Instance.RecordList.Add(new BattleRecord { Type = BattleRecordType.FinalAbility, Turn = 1, GamerID = "g2", Value = new List<float> { 201 } });
+        BattleRecordManager.Instance.RecordList = new List<BattleRecord> { new BattleRecord { Type = BattleRecordType.FinalAbility, Turn = 1, GamerID = "g2", Value = new List<float> { 201 } } };
         PlayerLoop.Run(1);
         Assert.False(other.ToCastSkill);
         PlayerLoop.Run(1);
