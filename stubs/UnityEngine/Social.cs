@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public static class Social
     {
-        public static ILocalUser localUser = new LocalUser();
+        public static LocalUser localUser = new LocalUser();
 
         public static void LoadAchievements(Action<IAchievement[]> callback)
         {

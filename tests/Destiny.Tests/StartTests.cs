@@ -17,7 +17,6 @@ public class StartTests
     {
         PlayerLoop.Clear();
         SDK.Instance = null;
-        IAPManager.Instance = new IAPManager();
         LocalStorage.Folder = Path.Combine(Path.GetTempPath(), "DestinyTests", Guid.NewGuid().ToString("N"));
         LocalCache.ServerIP = "127.0.0.1";
         LocalCache.Gamer = new Gamer { GamerID = "g1", GamerName = "n", UserName = "u" };
@@ -82,14 +81,22 @@ public class StartTests
         });
         SDK sdk = new GameObject("ClientListener").AddComponent<SDK>();
 
-        sdk.DoPay("1", "", "a$b$productId$d$itemName", "", 0, 0.99);
-        Assert.Equal(new[] { "productId" }, IAPManager.Instance.Requested);
-        sdk.OnPayGoogle("receipt1", "tx1", "order1");
-        Assert.Equal("a$b$productId$d$itemName", LocalStorage.Load<string>(LocalStorageType.PayData, "g1_tx1"));
-        Capture(log => log.Contains(answer + Environment.NewLine), PlayerLoop.Frame);
+        bool paid = false;
+        string log = Capture(l => l.Contains(answer + Environment.NewLine), () =>
+        {
+            if (!paid)
+            {
+                paid = true;
+                sdk.DoPay("1", "", "a$b$productId$d$itemName", "", 0, 0.99);
+                sdk.OnPayGoogle("receipt1", "tx1", "order1");
+            }
+            PlayerLoop.Frame();
+        });
 
+        Assert.Contains("IAPManager BuyConsumable productId", log);
+        Assert.Equal("a$b$productId$d$itemName", LocalStorage.Load<string>(LocalStorageType.PayData, "g1_tx1"));
         Assert.Equal("POST /GooglePay json=receipt1", await received.WaitAsync(TimeSpan.FromSeconds(5)));
-        Assert.Equal(closed ? new[] { "order1" } : new string[0], IAPManager.Instance.Confirmed);
+        Assert.Equal(closed, log.Contains("ConfirmPendingPurchase order1"));
     }
 
     [Fact]

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.SocialPlatforms
 {
-    public class LocalUser : ILocalUser
+    public class LocalUser : IUserProfile
     {
         public void Authenticate(Action<bool> callback)
         {
