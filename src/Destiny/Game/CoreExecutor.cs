@@ -6,7 +6,7 @@ namespace Destiny.Game
 {
     /// <summary>
     /// The battle clock: each frame it runs every executable with the turn number, then counts
-    /// the turn.
+    /// the turn, which is the battle's SpendTurn.
     /// </summary>
     public class CoreExecutor : MonoBehaviour
     {
@@ -27,6 +27,7 @@ namespace Destiny.Game
                 executable.Execute(turn);
             }
             turn++;
+            BattleCache.GetInstance().SpendTurn = turn;
         }
 
         public int GetTurn()
