@@ -1,6 +1,7 @@
 // Stand-in for the xLua runtime's LuaEnv: one Lua state with its translator, on KeraLua.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -82,10 +83,22 @@ end";
             state.PushCopy((int)LuaRegistry.Index);
             state.Call(2, 1);
             errorFuncRef = state.Ref(LuaRegistry.Index);
-            // The registrations of assemblies built on this runtime run before their first LuaEnv.
-            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-                if (!a.IsDynamic && Array.Exists(a.GetReferencedAssemblies(), n => n.Name == typeof(LuaEnv).Assembly.GetName().Name))
-                    RuntimeHelpers.RunModuleConstructor(a.ManifestModule.ModuleHandle);
+            // The registrations of assemblies built on this runtime run before their first LuaEnv,
+            // whether or not the program has loaded them yet.
+            string runtime = typeof(LuaEnv).Assembly.GetName().Name;
+            Queue<Assembly> queue = new Queue<Assembly>(Array.FindAll(AppDomain.CurrentDomain.GetAssemblies(), a => !a.IsDynamic));
+            HashSet<string> seen = new HashSet<string>(Array.ConvertAll(queue.ToArray(), a => a.GetName().Name));
+            while (queue.Count > 0)
+            {
+                Assembly a = queue.Dequeue();
+                foreach (AssemblyName n in a.GetReferencedAssemblies())
+                {
+                    if (n.Name == runtime)
+                        RuntimeHelpers.RunModuleConstructor(a.ManifestModule.ModuleHandle);
+                    else if (seen.Add(n.Name) && File.Exists(Path.Combine(AppContext.BaseDirectory, n.Name + ".dll")))
+                        queue.Enqueue(Assembly.Load(n));
+                }
+            }
             lock (initers)
                 foreach (Action<LuaEnv, ObjectTranslator> initer in initers)
                     initer(this, translator);

@@ -108,15 +108,21 @@ namespace XLua
         }
 
         // One userdata per object (and per enum value) while Lua holds it, so == keeps identity.
+        // The type's metatable comes first: its wrap loader may push this same value.
         private void PushObject(IntPtr L, object o)
         {
             KeraLua.Lua s = LuaDLL.Lua.S(L);
+            GetTypeMetatable(L, o.GetType());
             if (handles.TryGetValue(o, out int handle))
             {
                 s.GetField(LuaRegistry.Index, "xlua_cache");
                 s.RawGetInteger(-1, handle);
                 s.Remove(-2);
-                if (!s.IsNil(-1)) return;
+                if (!s.IsNil(-1))
+                {
+                    s.Remove(-2);
+                    return;
+                }
                 s.Pop(1);
             }
             else
@@ -126,7 +132,7 @@ namespace XLua
                 handles[o] = handle;
             }
             Marshal.WriteInt32(s.NewUserData(4), handle);
-            GetTypeMetatable(L, o.GetType());
+            s.Insert(-2);
             s.SetMetaTable(-2);
             s.GetField(LuaRegistry.Index, "xlua_cache");
             s.PushCopy(-2);
@@ -149,7 +155,7 @@ namespace XLua
                     return s.ToBoolean(index);
                 case LuaType.Number:
                     if (type.IsEnum) return Enum.ToObject(type, s.ToInteger(index));
-                    if (type == typeof(object)) return s.IsInteger(index) ? s.ToInteger(index) : s.ToNumber(index);
+                    if (type == typeof(object)) return s.IsInteger(index) ? (object)s.ToInteger(index) : s.ToNumber(index);
                     return Convert.ChangeType(s.ToNumber(index), type);
                 case LuaType.String:
                     return s.ToString(index, false);

@@ -71,10 +71,10 @@ public class XLuaTests
             local c = d:Clone()
             c.Damage = c:ChangeDamageBySummonUnit(0.5)
             local A = CS.Destiny.Game.AttributeType
-            return e, d.Damage, c.Damage, A.__CastFrom(2) == A.MaxHitPoint and A.__CastFrom('HitPoint') == A.HitPoint, A.HitPoint");
+            return e, d.Damage, c.Damage, A.__CastFrom(2) == A.MaxHitPoint and A.__CastFrom('HitPoint') == A.HitPoint, A.HitPoint, e.StarLevel");
         Equip equip = (Equip)r[0];
         Assert.Equal((5, EquipBasicPosition.Armor, 6), (equip.EquipID, equip.Position, equip.StarLevel));
-        Assert.Equal(new object[] { 10.0, 5.0, true, AttributeType.HitPoint }, r[1..]);
+        Assert.Equal(new object[] { 10.0, 5.0, true, AttributeType.HitPoint, 6L }, r[1..]);
     }
 
     [Fact]
@@ -97,6 +97,9 @@ public class XLuaTests
     public void LuaFunctionBecomesHotfixDelegate()
     {
         using LuaEnv env = new LuaEnv();
+        __Gen_Hotfix_Delegate211 first = Hotfix<__Gen_Hotfix_Delegate211>(env,
+            "function(t) if t == CS.Destiny.Game.AttributeType.PhysicalAttack then return 11 end return -1 end");
+        Assert.Equal(11, first(AttributeType.PhysicalAttack));
         __Gen_Hotfix_Delegate1 f = Hotfix<__Gen_Hotfix_Delegate1>(env, "function(self, a, b) return self.EquipID + a * b end");
         Assert.Equal(17, f(new Equip(5, EquipBasicPosition.Weapon), 3, 4));
         DelegateBridge bridge = (DelegateBridge)f.Target;
