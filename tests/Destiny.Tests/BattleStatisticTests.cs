@@ -77,6 +77,20 @@ public class BattleStatisticTests
     }
 
     [Fact]
+    public void AnOpenBuffSpanStopsAtTheTurnTheBattleIsDecided()
+    {
+        BattleHeroDataModel hero = UIContainer.Instance.StatisticMain.Model.DictGamerToGroup["g1"].DictMobIDToHero[101];
+        BattleStatus status = new BattleStatus { AbilityID = 5, GamerID = "g1", CastMobID = 102, Duration = 5, Data = new StatusSource { Type = BattleStatusType.Buff } };
+        PlayerLoop.Run(8);
+        BattleStatisticControl.Instance.StartBuffTime("g1", 101, status, 1);
+        PlayerLoop.Run(2);
+        BattleRuleManager.Instance.isWin = 1;
+        PlayerLoop.Run(5);
+        BattleStatisticControl.Instance.CalGroupBuffTime();
+        Assert.Equal(2, hero.BuffTime);
+    }
+
+    [Fact]
     public void HurtBelowZeroHealFromZeroMinMaxAvgAndNothingOnceDecided()
     {
         BattleStatisticControl statistic = BattleStatisticControl.Instance;
@@ -113,6 +127,12 @@ public class BattleStatisticTests
         BattleUIFactory.Dispose(info);
         Assert.False(PoolManager.Pools["BattleSpawn"].IsSpawned(anchor));
         Assert.True(info == null);
+
+        Transform talk = BattleUIFactory.CreateBattleUI(BattleUIEnum.UITalkPanel, Vector3.zero);
+        BattleUIFactory.Dispose(talk);
+        Transform again = BattleUIFactory.CreateBattleUI(BattleUIEnum.UITalkPanel, Vector3.zero);
+        Assert.True(talk == null);
+        Assert.NotSame(again, PoolManager.Pools["BattleSpawn"].Spawn("Battle/Common/UI/BattleTalkContent"));
     }
 
     [Fact]

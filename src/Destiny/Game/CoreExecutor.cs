@@ -6,7 +6,7 @@ namespace Destiny.Game
 {
     /// <summary>
     /// The battle clock: each frame it runs every executable with the turn number, then counts
-    /// the turn, which is the battle's SpendTurn.
+    /// the turn, which is the battle's SpendTurn until the battle is decided.
     /// </summary>
     public class CoreExecutor : MonoBehaviour
     {
@@ -27,7 +27,10 @@ namespace Destiny.Game
                 executable.Execute(turn);
             }
             turn++;
-            BattleCache.GetInstance().SpendTurn = turn;
+            if (BattleRuleManager.Instance.isWin == 0)
+            {
+                BattleCache.GetInstance().SpendTurn = turn;
+            }
         }
 
         public int GetTurn()
