@@ -1,3 +1,4 @@
+using System;
 using Destiny.Game;
 using UnityEngine;
 
@@ -9,6 +10,7 @@ public static class Program
     public static void LoadFirstScene()
     {
         LocalCache.ServerIP = "127.0.0.1";
+        LocalCache.ServerWebPort = int.Parse(Environment.GetEnvironmentVariable("DESTINY_SERVER_WEB_PORT") ?? "80");
         GameObject listener = new GameObject("ClientListener");
         listener.AddComponent<ClientListener>();
         listener.AddComponent<SDK>();

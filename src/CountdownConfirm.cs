@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using UnityEngine;
 
 public static class CountdownConfirm
@@ -16,6 +17,21 @@ public static class CountdownConfirm
         Tick = onTick;
         Accept = onAccept;
         Decline = onDecline;
+        content.StartCoroutine(Countdown(onTick, seconds));
+    }
+
+    // Ticks once a second for the given seconds, while this dialog is the one shown.
+    private static IEnumerator Countdown(Action onTick, int seconds)
+    {
+        for (int i = 0; i < seconds; i++)
+        {
+            yield return new WaitForSeconds(1);
+            if (Tick != onTick)
+            {
+                yield break;
+            }
+            onTick();
+        }
     }
 
     public static void Hide()

@@ -101,11 +101,13 @@ public class ServerReplyTests
 
         LoadManager.loadedLevelName = "Town";
         GameServer.Requests.Clear();
-        AssetBundleLoader.getInstance().Prefabs["UI/Components/Social/ConfirmContent_BeChallenged"] = go => go.AddComponent<ConfirmContent_BeChallenged>().Bar = go.AddComponent<CountdownBar>();
-        SocialDispatcher.SocialFightReceive(Msg(ints: new[] { 10, 1, 2, 3 }, strs: new[] { sender, "S", "Title" }, dats: new[] { TimeHelper.GetServerTime().AddSeconds(30) }));
+        SocialDispatcher.SocialFightReceive(Msg(ints: new[] { 10, 1, 2, 3 }, strs: new[] { sender, "S", "Title" }, dats: new[] { TimeHelper.GetServerTime().AddSeconds(30.5) }));
+        UnityEngine.PlayerLoop.Run(105);
+        Assert.Equal("27s", UnityEngine.Object.FindObjectOfType<ConfirmContent_BeChallenged>().Bar.Label.text);
+        CountdownConfirm.Decline();
         CountdownConfirm.Accept();
         Assert.Equal(sender, LocalCache.CurrentFriendID);
-        Assert.Equal(new object[] { sender, true }, GameServer.Requests.Single().Value);
+        Assert.Equal(new[] { new object[] { sender, false }, new object[] { sender, true } }, GameServer.Requests.Select(r => r.Value));
 
         SocialDispatcher.SocialFightAccept(Msg(strs: new[] { "fight-1", "pvp" }));
         Assert.Equal("fight-1", LocalCache.CurrentFriendBattleUniqueID);

@@ -23,7 +23,15 @@ namespace Destiny.Framework
 
         public Dictionary<string, Action<GameObject>> Prefabs = new Dictionary<string, Action<GameObject>>
         {
-            { "Battle/Common/Item/AbilityReady", obj => obj.AddComponent<Destiny.Game.BattleAbilityReady>() }
+            { "Battle/Common/Item/AbilityReady", obj => obj.AddComponent<Destiny.Game.BattleAbilityReady>() },
+            { "UI/Components/Social/ConfirmContent_BeChallenged", obj =>
+                {
+                    CountdownBar bar = new GameObject("CountdownBar").AddComponent<CountdownBar>();
+                    bar.transform.parent = obj.transform;
+                    bar.Label = bar.gameObject.AddComponent<UILabel>();
+                    obj.AddComponent<ConfirmContent_BeChallenged>().Bar = bar;
+                }
+            }
         };
 
         public GameObject CreateGameObject(string path)
