@@ -177,7 +177,6 @@ public class BattleStatisticTests
         Assert.True(mine.ToCastSkill);
 
         LocalCache.BattleMode = BattleModeEnum.Record;
-        GameControl.Instance.LoadFinished = true;
         BattleRecordManager.Instance.RecordList = new List<BattleRecord> { new BattleRecord { Type = BattleRecordType.FinalAbility, Turn = 1, GamerID = "g2", Value = new List<float> { 201 } } };
         PlayerLoop.Run(1);
         Assert.False(other.ToCastSkill);

@@ -17,5 +17,10 @@ namespace Destiny.Game
         {
             Instance = this;
         }
+
+        private void Start()
+        {
+            LoadFinished = true;
+        }
     }
 }
