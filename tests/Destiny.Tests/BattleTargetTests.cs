@@ -137,6 +137,18 @@ public class BattleTargetTests
     }
 
     [Fact]
+    public void RandomDebuffPicksEachUnitOnce()
+    {
+        MobController caster = Unit("caster", FacadeCategoryEnum.Hero, 0, 0);
+        MobController cursed = Unit("cursed", FacadeCategoryEnum.Enemy, 0, 1);
+        Unit("clean", FacadeCategoryEnum.Enemy, 0, 2);
+        cursed.StatusList.Add(new BattleStatus { Data = new StatusSource { Type = BattleStatusType.Debuff } });
+        cursed.StatusList.Add(new BattleStatus { Data = new StatusSource { Type = BattleStatusType.DebuffCantDispel } });
+        AbilitySource source = new AbilitySource { SelectCamp = SelectTargerCampEnum.Enemy, SelectType = SelectAIEnum.RandomDebuff, SelectAmount = 2 };
+        Assert.Equal(new[] { cursed }, BattleAbilityHelper.GetTargetsByAbilitySource(source, caster, 0, false));
+    }
+
+    [Fact]
     public void TheNearestPicksTheNearestAndConesKeepTheirAngle()
     {
         MobController caster = Unit("caster", FacadeCategoryEnum.Hero, 0, 0, radius: 1);

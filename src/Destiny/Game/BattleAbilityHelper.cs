@@ -1114,9 +1114,10 @@ namespace Destiny.Game
                         {
                             for (j0 = 0; j0 < mobTemp.StatusList.Count; j0++)
                             {
-                                listAllSelect.Add(mobTemp);
-                                if (mobTemp.StatusList[j0].Data.Type == BattleStatusType.Debuff ||
-                                    mobTemp.StatusList[j0].Data.Type == BattleStatusType.DebuffCantDispel)
+                                if (!listAllSelect.Contains(mobTemp))
+                                    listAllSelect.Add(mobTemp);
+                                if ((mobTemp.StatusList[j0].Data.Type == BattleStatusType.Debuff ||
+                                    mobTemp.StatusList[j0].Data.Type == BattleStatusType.DebuffCantDispel) && !listHaveDeBuff.Contains(mobTemp))
                                 {
                                     listHaveDeBuff.Add(mobTemp);
                                 }
