@@ -117,6 +117,11 @@ public class BattleTargetTests
         status.Trigger(BattleTriggerType.None, mob, null);
         Assert.Equal(5, TestEffect.Log.Count);
         Assert.Equal(0, BattleActionInstance.LoopTriggerTimes[9]);
+
+        BattleStatus blank = new BattleStatus { StatusID = 10, Data = new StatusSource() };
+        blank.BattleEffectList[(int)BattleTriggerType.None] = new BattleEffect { NextEffect = Effect("after") };
+        blank.Trigger(BattleTriggerType.None, mob, new List<MobController> { mob });
+        Assert.Equal("after:mob", TestEffect.Log.Last());
     }
 
     [Fact]

@@ -55,6 +55,7 @@ namespace Destiny.Game
                 );
             // Counted once per node that runs, whatever branch follows.
             instance.EffectTriggerTimes++;
+            if (result != null)
             switch(result.ResultMode)
             {
                 case BattleEffectResultMode.Left:
