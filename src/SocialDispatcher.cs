@@ -18,6 +18,11 @@ public static class SocialDispatcher
     {
         List<SocialGamer> friendList=SerializationHelper.Deserialize<List<SocialGamer>>(CollectionHelper.Get<byte[]>(msg.Obj,0));
         List<SocialGamer> tempFriendList = LocalCache.Gamer.SocialData.FriendList;
+        if (tempFriendList == null)
+        {
+            tempFriendList = new List<SocialGamer>();
+            LocalCache.Gamer.SocialData.FriendList = tempFriendList;
+        }
         foreach (SocialGamer friend in friendList)
         {
             // Remove then add acts as an upsert by GamerID. If the cache holds A and B and the
@@ -208,8 +213,8 @@ public static class SocialDispatcher
             if (targetID != null && targetID != string.Empty)
             {
                 UIManager.ShowMessage(targetID + TranslationHelper.Translate("Msg_SendYouAGift"), false);
+                SocialHelper.AddGiveFriend(targetID.ToString());
             }
-            SocialHelper.AddGiveFriend(targetID.ToString());
         }
 
     }
@@ -482,7 +487,8 @@ public static class SocialDispatcher
             //去除申请的人
             LocalCache.Gamer.SocialData.FriendApplyList.RemoveAll(g => g.GamerID == target.GamerID);
             SocialHelper.RemoveSendFriendList(target.GamerID.ToString());
-            if (!CollectionHelper.Has(LocalCache.Gamer.SocialData.FriendList,
+            if (LocalCache.Gamer.SocialData.FriendList != null &&
+                !CollectionHelper.Has(LocalCache.Gamer.SocialData.FriendList,
                 f => f.GamerID == target.GamerID))
             {
                 LocalCache.Gamer.SocialData.FriendList.Add(target);

@@ -212,5 +212,9 @@ public class ServerReplyTests
 
         SocialDispatcher.SocialFriendSearch(Msg());
         Assert.Empty((List<SocialGamer>)heard.Last().Args[0]);
+
+        SocialHelper.GiveFriendList.Clear();
+        SocialDispatcher.SocialGiftSend(Msg(new object[] { P(new List<string>()) }, bools: new[] { false }));
+        Assert.Empty(SocialHelper.GiveFriendList);
     }
 }
