@@ -19,7 +19,7 @@ using Destiny.Tools;
 using Hotfix_LT.UI;
 namespace XLua {
     /// <summary>
-    /// These signatures follow the same rules as those in Framework.cs: object for reference types,
+    /// These signatures follow the same rules as those in HotfixDelegates.cs: object for reference types,
     /// exact types for value types, and a leading object for the instance.
     /// </summary>
     [HotfixDelegate] public delegate double __Gen_Hotfix_Delegate45(object p0, Destiny.Game.AttributeType p1);
