@@ -16,30 +16,30 @@ public static class RaidBossDispatcher
 	/// </summary>
 	public static void RaidBossMyCreateQuery(Message msg)
 	{
-		List<BossCreateRecord> list = SerializationHelper.Deserialize<List<BossCreateRecord>>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		List<Guid> list2 = SerializationHelper.Deserialize<List<Guid>>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
+		List<BossCreateRecord> createdBossList = SerializationHelper.Deserialize<List<BossCreateRecord>>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
+		List<Guid> joinedBossIDs = SerializationHelper.Deserialize<List<Guid>>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
 		// Clear empties the previous list object before the reference is swapped. Any other holder
 		// of that old list sees it empty, not stale.
 		LocalCache.Gamer.RaidBossData.ListMyCreatedBossList.Clear();
-		LocalCache.Gamer.RaidBossData.ListMyCreatedBossList = list;
-		List<Guid> list3 = new List<Guid>();
+		LocalCache.Gamer.RaidBossData.ListMyCreatedBossList = createdBossList;
+		List<Guid> joinOrCreateBossIDs = new List<Guid>();
 		LocalCache.Gamer.RaidBossData.JoinOrCreateBossList.Clear();
 		// Created bosses go in reversed, ahead of joined ones. Distinct keeps the first
 		// occurrence, so for created [A,B] and joined [B,C] the result is [B,A,C].
-		list3.AddRange((from b in list
+		joinOrCreateBossIDs.AddRange((from b in createdBossList
 		select b.BossUniqueID).Reverse());
-		list3.AddRange(list2);
-		LocalCache.Gamer.RaidBossData.JoinOrCreateBossList = list3.Distinct().ToList<Guid>();
+		joinOrCreateBossIDs.AddRange(joinedBossIDs);
+		LocalCache.Gamer.RaidBossData.JoinOrCreateBossList = joinOrCreateBossIDs.Distinct().ToList<Guid>();
 		MessageHelper.NotifyAll(msg, null);
 	}
 
 	public static void RaidBossQuery(Message msg)
 	{
 		RaidBossDisplay raidBossDisplay = SerializationHelper.Deserialize<RaidBossDisplay>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		bool flag = CollectionHelper.Get<bool>(msg.Bool, 0);
+		bool isNewlyCreated = CollectionHelper.Get<bool>(msg.Bool, 0);
 		// The flag marks a boss the player just created; only then is it added to the created and
 		// combined lists.
-		if (flag)
+		if (isNewlyCreated)
 		{
 			LocalCache.Gamer.RaidBossData.ListMyCreatedBossList.Add(new BossCreateRecord
 			{
@@ -55,7 +55,7 @@ public static class RaidBossDispatcher
 		raidBossDisplay = RaidBossHelper.RenewRaidBossDisplay(LocalCache.Gamer.RaidBossData.ListCurrentRaidBoss, raidBossDisplay);
 		GameEvent gameEvent = new GameEvent();
 		gameEvent.addArgs(raidBossDisplay);
-		gameEvent.addArgs(flag);
+		gameEvent.addArgs(isNewlyCreated);
 		MessageHelper.NotifyAll(msg, gameEvent);
 	}
 
@@ -134,15 +134,15 @@ public static class RaidBossDispatcher
 		// Int slot 1 is the daily join count for whichever boss type slot 0 names. Types other
 		// than single, guild and activity leave all counts unchanged.
 		RaidBossType raidBossType = (RaidBossType)CollectionHelper.Get<int>(msg.Int, 0);
-		int num = CollectionHelper.Get<int>(msg.Int, 1);
-		byte[] b = CollectionHelper.Get<byte[]>(msg.Obj, 0);
+		int dailyJoinTimes = CollectionHelper.Get<int>(msg.Int, 1);
+		byte[] payload = CollectionHelper.Get<byte[]>(msg.Obj, 0);
 		// The payload is AES-decrypted with the cached key and IV only when encryption is enabled.
 		// This must happen before deserializing, or the deserializer gets ciphertext.
-		byte[] graph = (!GlobalVar.EnableEncrypt) ? b : EncryptHelper.AESDecrypt(b, LocalCache.EncryptKey, LocalCache.EncryptIV);
-		BattleInfo battleInfo = SerializationHelper.Deserialize<BattleInfo>(graph);
+		byte[] battleInfoBytes = (!GlobalVar.EnableEncrypt) ? payload : EncryptHelper.AESDecrypt(payload, LocalCache.EncryptKey, LocalCache.EncryptIV);
+		BattleInfo battleInfo = SerializationHelper.Deserialize<BattleInfo>(battleInfoBytes);
 		if (raidBossType == RaidBossType.Single)
 		{
-			LocalCache.Gamer.RaidBossData.DailyJoinSingleBossTimes = num;
+			LocalCache.Gamer.RaidBossData.DailyJoinSingleBossTimes = dailyJoinTimes;
 			Guid raidBossUniqueID = battleInfo.Var.RaidBossUniqueID;
 			// Added only if absent, so entering the same single boss twice does not duplicate it.
 			if (LocalCache.Gamer.RaidBossData.JoinOrCreateBossList.IndexOf(raidBossUniqueID) == -1)
@@ -152,11 +152,11 @@ public static class RaidBossDispatcher
 		}
 		else if (raidBossType == RaidBossType.Guild)
 		{
-			LocalCache.Gamer.RaidBossData.DailyJoinGuildBossTimes = num;
+			LocalCache.Gamer.RaidBossData.DailyJoinGuildBossTimes = dailyJoinTimes;
 		}
 		else if (raidBossType == RaidBossType.Activity)
 		{
-			LocalCache.Gamer.RaidBossData.DailyJoinActivityBossTimes = num;
+			LocalCache.Gamer.RaidBossData.DailyJoinActivityBossTimes = dailyJoinTimes;
 		}
 		GameEvent gameEvent = new GameEvent();
 		gameEvent.addArgs(battleInfo);
@@ -178,21 +178,20 @@ public static class RaidBossDispatcher
 
 	public static void RaidBossActivityQuery(Message msg)
 	{
-		RaidBossActivity activityRadiBoss = SerializationHelper.Deserialize<RaidBossActivity>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		LocalCache.Gamer.RaidBossData.ActivityRadiBoss = activityRadiBoss;
+		LocalCache.Gamer.RaidBossData.ActivityRadiBoss = SerializationHelper.Deserialize<RaidBossActivity>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
 		MessageHelper.NotifyAll(msg, null);
 	}
 
 	public static void RaidBossActivityBossQuery(Message msg)
 	{
 		RaidBossDisplay raidBossDisplay = SerializationHelper.Deserialize<RaidBossDisplay>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		int num = CollectionHelper.Get<int>(msg.Int, 0);
+		int challengeLadder = CollectionHelper.Get<int>(msg.Int, 0);
 		GameEvent gameEvent = new GameEvent();
 		gameEvent.addArgs(raidBossDisplay);
-		gameEvent.addArgs(num);
+		gameEvent.addArgs(challengeLadder);
 		// The server ladder is zero-based and the cache stores it one-based, so 0 becomes 1. The
 		// event already received the raw value at the line above.
-		raidBossDisplay.CurrentRaidBossChallengeLadder = num + 1;
+		raidBossDisplay.CurrentRaidBossChallengeLadder = challengeLadder + 1;
 		RaidBossHelper.RenewRaidBossDisplay(LocalCache.Gamer.RaidBossData.ListCurrentRaidBoss, raidBossDisplay);
 		MessageHelper.NotifyAll(msg, gameEvent);
 	}
@@ -238,20 +237,20 @@ public static class RaidBossDispatcher
 
 	public static void RaidBossMyDataQuery(Message msg)
 	{
-		int num = CollectionHelper.Get<int>(msg.Int, 0);
-		int num2 = CollectionHelper.Get<int>(msg.Int, 1);
-		int num3 = CollectionHelper.Get<int>(msg.Int, 2);
-		GamerRaidBossChallengeRecord gamerRaidBossChallengeRecord = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		GamerRaidBossChallengeRecord gamerRaidBossChallengeRecord2 = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
-		GamerRaidBossChallengeRecord gamerRaidBossChallengeRecord3 = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 2));
-		LocalCache.Gamer.RaidBossData.DailyJoinSingleBossTimes = num;
+		int singleJoinTimes = CollectionHelper.Get<int>(msg.Int, 0);
+		int activityJoinTimes = CollectionHelper.Get<int>(msg.Int, 1);
+		int guildJoinTimes = CollectionHelper.Get<int>(msg.Int, 2);
+		GamerRaidBossChallengeRecord singleRecord = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
+		GamerRaidBossChallengeRecord activityRecord = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
+		GamerRaidBossChallengeRecord guildRecord = SerializationHelper.Deserialize<GamerRaidBossChallengeRecord>(CollectionHelper.Get<byte[]>(msg.Obj, 2));
+		LocalCache.Gamer.RaidBossData.DailyJoinSingleBossTimes = singleJoinTimes;
 		// The Int slot order is single, activity, guild: slot 2 is guild and slot 1 is activity.
 		// The Obj records follow the same order.
-		LocalCache.Gamer.RaidBossData.DailyJoinGuildBossTimes = num3;
-		LocalCache.Gamer.RaidBossData.DailyJoinActivityBossTimes = num2;
-		LocalCache.Gamer.RaidBossData.SingleChallengeRecord = gamerRaidBossChallengeRecord;
-		LocalCache.Gamer.RaidBossData.ActivityChallengeRecord = gamerRaidBossChallengeRecord2;
-		LocalCache.Gamer.RaidBossData.GuildChallengeRecord = gamerRaidBossChallengeRecord3;
+		LocalCache.Gamer.RaidBossData.DailyJoinGuildBossTimes = guildJoinTimes;
+		LocalCache.Gamer.RaidBossData.DailyJoinActivityBossTimes = activityJoinTimes;
+		LocalCache.Gamer.RaidBossData.SingleChallengeRecord = singleRecord;
+		LocalCache.Gamer.RaidBossData.ActivityChallengeRecord = activityRecord;
+		LocalCache.Gamer.RaidBossData.GuildChallengeRecord = guildRecord;
 		MessageHelper.NotifyAll(msg, null);
 	}
 
@@ -299,11 +298,11 @@ public static class RaidBossDispatcher
 	{
 		int raidBossScore = CollectionHelper.Get<int>(msg.Int, 0);
 		DateTime raidBossNextClearTime = CollectionHelper.Get<DateTime>(msg.Dat, 0);
-		int num = CollectionHelper.Get<int>(msg.Int, 1);
+		int scoreLadder = CollectionHelper.Get<int>(msg.Int, 1);
 		LocalCache.Gamer.RaidBossData.RaidBossScore = raidBossScore;
 		LocalCache.Gamer.RaidBossData.RaidBossNextClearTime = raidBossNextClearTime;
 		// Zero-based ladder from the server is stored one-based; for example, 4 becomes 5.
-		LocalCache.Gamer.RaidBossData.RaidBossScoreLadder = num + 1;
+		LocalCache.Gamer.RaidBossData.RaidBossScoreLadder = scoreLadder + 1;
 		MessageHelper.NotifyAll(msg, null);
 	}
 
@@ -330,10 +329,10 @@ public static class RaidBossDispatcher
 		{
 			// One entry is kept per RaidBossID; a newer record replaces the older one at the same
 			// index.
-			int num = myGuildDetail.RaidBossList.FindIndex((BossCreateRecord t) => t.RaidBossID == bossCreateRecord.RaidBossID);
-			if (num > -1)
+			int index = myGuildDetail.RaidBossList.FindIndex((BossCreateRecord t) => t.RaidBossID == bossCreateRecord.RaidBossID);
+			if (index > -1)
 			{
-				myGuildDetail.RaidBossList[num] = bossCreateRecord;
+				myGuildDetail.RaidBossList[index] = bossCreateRecord;
 			}
 			else
 			{
@@ -348,8 +347,8 @@ public static class RaidBossDispatcher
 	public static void RaidBossGuildOpenRequireQuery(Message msg)
 	{
 		List<int> ids = SerializationHelper.Deserialize<List<int>>(CollectionHelper.Get<byte[]>(msg.Obj, 0));
-		List<int> list = SerializationHelper.Deserialize<List<int>>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
-		List<int> list2 = SerializationHelper.Deserialize<List<int>>(CollectionHelper.Get<byte[]>(msg.Obj, 2));
+		List<int> openRequireValues = SerializationHelper.Deserialize<List<int>>(CollectionHelper.Get<byte[]>(msg.Obj, 1));
+		List<int> requireLevels = SerializationHelper.Deserialize<List<int>>(CollectionHelper.Get<byte[]>(msg.Obj, 2));
 		// With no guild detail cached, nothing is stored, but listeners are still notified.
 		GuildDetailDisplay myGuildDetail = GuildCache.Instance.MyGuildDetail;
 		if (myGuildDetail != null)
@@ -368,12 +367,11 @@ public static class RaidBossDispatcher
 				}
 				// The ID is set after the lookup so newly created entries get it too.
 				guildRaidBossRequireData.ID = id;
-				guildRaidBossRequireData.OpenRequireValue = CollectionHelper.Get<int>(list, i);
-				guildRaidBossRequireData.RequireLevel = CollectionHelper.Get<int>(list2, i);
+				guildRaidBossRequireData.OpenRequireValue = CollectionHelper.Get<int>(openRequireValues, i);
+				guildRaidBossRequireData.RequireLevel = CollectionHelper.Get<int>(requireLevels, i);
 			}
 		}
-		GameEvent msg2 = new GameEvent();
-		MessageHelper.NotifyAll(msg, msg2);
+		MessageHelper.NotifyAll(msg, new GameEvent());
 	}
 
 	public static void RaidBossKillRecordRenew(Message msg)

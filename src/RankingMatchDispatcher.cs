@@ -19,21 +19,21 @@ public static class RankingMatchDispatcher
 		int dailyWinTimes = CollectionHelper.Get<int>(msg.Int, 4);
 		int weeklyRankPoint = CollectionHelper.Get<int>(msg.Int, 5);
 		int gamerRank = CollectionHelper.Get<int>(msg.Int, 6);
-		int time = CollectionHelper.Get<int>(msg.Int, 7);
+		int scuffleOpenDelay = CollectionHelper.Get<int>(msg.Int, 7);
 		int dailyScuffleID = CollectionHelper.Get<int>(msg.Int, 8);
 		int fighting = CollectionHelper.Get<int>(msg.Int, 9);
 		int fightingScuffle = CollectionHelper.Get<int>(msg.Int, 10);
 		int dailyLose = CollectionHelper.Get<int>(msg.Int, 11);
 		int winStreak = CollectionHelper.Get<int>(msg.Int, 12);
 		int maxWinStreak = CollectionHelper.Get<int>(msg.Int, 13);
-		bool flag = CollectionHelper.Get<bool>(msg.Bool, 3);
+		bool hasModifyData = CollectionHelper.Get<bool>(msg.Bool, 3);
 		// Bool slot 3 says whether Obj slot 0 carries RankingMatchModify bytes. When it does, the
 		// hero list moves to slot 1; otherwise the hero list is in slot 0 and WeakData keeps its
 		// old value.
-		byte[] b = (!flag) ? null : CollectionHelper.Get<byte[]>(msg.Obj, 0);
+		byte[] modifyBytes = (!hasModifyData) ? null : CollectionHelper.Get<byte[]>(msg.Obj, 0);
 		// The hero list slot index depends on the Bool slot 3 flag read just above.
-		byte[] b2 = CollectionHelper.Get<byte[]>(msg.Obj, (!flag) ? 0 : 1);
-		List<KeyValueInt> list = (b2 == null) ? null : SerializationHelper.Deserialize<List<KeyValueInt>>(b2);
+		byte[] heroListBytes = CollectionHelper.Get<byte[]>(msg.Obj, (!hasModifyData) ? 0 : 1);
+		List<KeyValueInt> heroList = (heroListBytes == null) ? null : SerializationHelper.Deserialize<List<KeyValueInt>>(heroListBytes);
 		// The list is rebuilt from scratch on every query. Bool slots 0, 1 and 2 mark the 1-, 3-
 		// and 5-win rewards; for example, true, false, true gives [1,5].
 		LocalCache.Gamer.RankingMatchData.RewardedWinTimes.Clear();
@@ -49,9 +49,9 @@ public static class RankingMatchDispatcher
 		{
 			LocalCache.Gamer.RankingMatchData.RewardedWinTimes.Add(5);
 		}
-		if (b != null)
+		if (modifyBytes != null)
 		{
-			LocalCache.Gamer.RankingMatchData.WeakData = SerializationHelper.Deserialize<RankingMatchModify>(b);
+			LocalCache.Gamer.RankingMatchData.WeakData = SerializationHelper.Deserialize<RankingMatchModify>(modifyBytes);
 		}
 		LocalCache.Gamer.RankingMatchData.Group = group;
 		LocalCache.Gamer.RankingMatchData.Score = score;
@@ -59,11 +59,11 @@ public static class RankingMatchDispatcher
 		LocalCache.Gamer.RankingMatchData.GamerRank = gamerRank;
 		// The server sends a relative delay in seconds. Adding realtimeSinceStartup turns it into
 		// an absolute local timestamp; for example, a delay of 120 received at 30.5 gives 150.5.
-		LocalCache.Gamer.RankingMatchData.ScuffleOpenTime = (float)time + UnityEngine.Time.realtimeSinceStartup;
+		LocalCache.Gamer.RankingMatchData.ScuffleOpenTime = scuffleOpenDelay + UnityEngine.Time.realtimeSinceStartup;
 		LocalCache.Gamer.RankingMatchData.DailyScuffleID = dailyScuffleID;
 		LocalCache.Gamer.RankingMatchData.Fighting = fighting;
 		LocalCache.Gamer.RankingMatchData.FightingScuffle = fightingScuffle;
-		LocalCache.Gamer.RankingMatchData.HeroList = list;
+		LocalCache.Gamer.RankingMatchData.HeroList = heroList;
 		LocalCache.Gamer.RankingMatchData.DailyLose = dailyLose;
 		LocalCache.Gamer.RankingMatchData.WinStreak = winStreak;
 		LocalCache.Gamer.RankingMatchData.MaxWinStreak = maxWinStreak;
