@@ -213,7 +213,7 @@ public static class SocialDispatcher
             if (targetID != null && targetID != string.Empty)
             {
                 UIManager.ShowMessage(targetID + TranslationHelper.Translate("Msg_SendYouAGift"), false);
-                SocialHelper.AddGiveFriend(targetID.ToString());
+                SocialHelper.AddGiveFriend(targetID);
             }
         }
 
@@ -255,23 +255,23 @@ public static class SocialDispatcher
             gamer.Slogan = slogan;
             gamer.HeroList = heroList;
         }
-        var sttahl = LocalCache.SocialGamerHeroTable;
-        if (!sttahl.ContainsKey(targetID))
+        var heroTable = LocalCache.SocialGamerHeroTable;
+        if (!heroTable.ContainsKey(targetID))
         {
-            sttahl.Add(targetID, heroList);
+            heroTable.Add(targetID, heroList);
         }
         else
         {
-            sttahl[targetID] = heroList;
+            heroTable[targetID] = heroList;
         }
-        var sttasl = LocalCache.SocialGamerSloganTable;
-        if (!sttasl.ContainsKey(targetID))
+        var sloganTable = LocalCache.SocialGamerSloganTable;
+        if (!sloganTable.ContainsKey(targetID))
         {
-            sttasl.Add(targetID, slogan);
+            sloganTable.Add(targetID, slogan);
         }
         else
         {
-            sttasl[targetID] = slogan;
+            sloganTable[targetID] = slogan;
         }
 
         GameEvent e=new GameEvent();
@@ -317,7 +317,7 @@ public static class SocialDispatcher
     public static void SocialFightCancel(Message msg)
     {
         bool isClose = CollectionHelper.Get<bool>(msg.Bool, 0);
-        string gamer = CollectionHelper.Get<string>(msg.Str, 0);
+        string gamerName = CollectionHelper.Get<string>(msg.Str, 0);
         // The current friend is cleared in both branches. Listeners hear about it only when
         // isClose is false.
         LocalCache.CurrentFriendID=string.Empty;
@@ -327,7 +327,7 @@ public static class SocialDispatcher
         }
         else
         {
-            UIManager.ShowMessage(gamer + TranslationHelper.Translate("Msg_CancelFrientChallenge"), false);
+            UIManager.ShowMessage(gamerName + TranslationHelper.Translate("Msg_CancelFrientChallenge"), false);
             CountdownConfirm.Hide();
             GameEvent e = new GameEvent();
             e.addArgs(isClose);
@@ -345,7 +345,7 @@ public static class SocialDispatcher
         string senderID = CollectionHelper.Get<string>(msg.Str, 0);        
         // A battle with BattleMode 0, or the void trial scene, declines the invite at once without
         // showing a dialog. Listeners are not notified in these cases.
-        if (LoadManager.loadedLevelName.Contains("Battle")&&(int)BattleCache.GetInstance().BattleMode==0)
+        if (LoadManager.loadedLevelName.Contains("Battle")&&BattleCache.GetInstance().BattleMode==0)
         {
             Logger.Log("在战斗中收到好友挑战邀请");
             ClientHelper.SendRequest(ClientListener.getInstance(), GameRequestType.SocialFriendResponseFight, senderID, false, true);
@@ -368,10 +368,10 @@ public static class SocialDispatcher
             // fight date 29.8 s after server time gives 29. A date already in the past gives a
             // negative count.
             int leftSeconds = (int)(nextFightDate - TimeHelper.GetServerTime()).TotalSeconds;   
-            // The tick callback captures now, so each tick lowers the shared count by itv. With 29
-            // at the start, the label reads "28s" after the first tick.
-            int now = leftSeconds;
-            const int itv = 1;
+            // The tick callback captures secondsLeft, so each tick lowers the shared count by
+            // interval. With 29 at the start, the label reads "28s" after the first tick.
+            int secondsLeft = leftSeconds;
+            const int interval = 1;
             GameObject toInstantiate = AssetBundleLoader.getInstance().CreateGameObject("UI/Components/Social/ConfirmContent_BeChallenged");
             ConfirmContent_BeChallenged cpn = toInstantiate.GetComponent<ConfirmContent_BeChallenged>();
             cpn.SetData(sender, senderAppellation, leftSeconds);
@@ -379,8 +379,8 @@ public static class SocialDispatcher
             // third answers false.
             CountdownConfirm.Show( TranslationHelper.Translate("Msg_YYZ"),cpn, cpn.Bar, leftSeconds,   TranslationHelper.Translate("Msg_JS"), () =>
             {
-                now -= itv;
-                cpn.Bar.Label.text =now + "s";
+                secondsLeft -= interval;
+                cpn.Bar.Label.text =secondsLeft + "s";
             }, () =>
             {
                 LocalCache.CurrentFriendID =senderID;
@@ -392,8 +392,7 @@ public static class SocialDispatcher
                 ClientHelper.SendRequest(ClientListener.getInstance(), GameRequestType.SocialFriendResponseFight,
                                          senderID, false);
             });
-            GameEvent newMsg = new GameEvent();
-            MessageHelper.NotifyAll(msg, newMsg);
+            MessageHelper.NotifyAll(msg, new GameEvent());
         }
     }
 
@@ -433,7 +432,7 @@ public static class SocialDispatcher
         string targetPVPSource = CollectionHelper.Get<string>(msg.Str, 1);
         // In the same scenes as the invite check, an acceptance is only logged. Nothing is stored
         // and no window opens.
-        if (LoadManager.loadedLevelName.Contains("Battle")&&(int)BattleCache.GetInstance().BattleMode==0)
+        if (LoadManager.loadedLevelName.Contains("Battle")&&BattleCache.GetInstance().BattleMode==0)
         {
             Logger.Log("在战斗中收到好友挑战接受请求");
         }
@@ -451,26 +450,25 @@ public static class SocialDispatcher
             WindowManager.CloseAllWindow(false);
             Notify.Close();
             WindowManager.OpenWindow(WindowType.Formation, false,FormationType.FriendPVP);
-            GameEvent e = new GameEvent();
-            MessageHelper.NotifyAll(msg, e);
+            MessageHelper.NotifyAll(msg, new GameEvent());
         }
     }
 
     public static void SocialFightReady(Message msg)
     {
-        string gamer = CollectionHelper.Get<string>(msg.Str, 0);
+        string gamerName = CollectionHelper.Get<string>(msg.Str, 0);
         // This compares display names, not IDs. When the name is the local player's own, the
         // message concerns this side.
-        if (gamer == LocalCache.Gamer.GamerName)
+        if (gamerName == LocalCache.Gamer.GamerName)
         {
             UIManager.ShowTransMessage("Msg_YourFriendNotReady");
         }
         else
         {
-            UIManager.ShowMessage(string.Format(TranslationHelper.Translate("Msg_YourFrientIsReady"), gamer), false);
+            UIManager.ShowMessage(string.Format(TranslationHelper.Translate("Msg_YourFrientIsReady"), gamerName), false);
         }
         GameEvent e = new GameEvent();
-        e.addArgs(gamer);
+        e.addArgs(gamerName);
         MessageHelper.NotifyAll(msg, e);
     }
     /// <summary>
@@ -495,9 +493,7 @@ public static class SocialDispatcher
             }
         }
 
-        GameEvent e = new GameEvent();
-       
-        MessageHelper.NotifyAll(msg, e);
+        MessageHelper.NotifyAll(msg, new GameEvent());
 
     }
     /// <summary>
