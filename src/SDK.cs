@@ -40,7 +40,7 @@ public class SDK : MonoBehaviour
             AdjustSDK.Instance.AdjustSDKInit();
             Logger.Log("SDK Start AdjustSDKInit end");
     }
-    void TakingDataInit()
+    void TalkingDataInit()
     {
         string ChannelName = string.Empty;
         string TDID = "YOUR_TALKINGDATA_APP_ID";
@@ -326,7 +326,7 @@ public class SDK : MonoBehaviour
             if (!isGamerCreat)
             {
             SendEventToSDKControl.Instance.Level(1);
-                string server = LocalCache.ServerID.ToString();
+                string server = LocalCache.ServerID;
             string account = LocalCache.Gamer.UserName;
             string player = LocalCache.Gamer.GamerID;
             Dictionary<string, string> nameData = new Dictionary<string, string>()
