@@ -23,15 +23,15 @@ namespace Destiny.Game
             int chestCount = chestList.Count;
 
             List<Vector3> wallPosList = new List<Vector3>();
-            int wallRowSpace  = 0;
+            int wallRowCount  = 0;
             BattleSource bs = BattleCache.GetInstance().CurrentBattleSource;
-            // Builds one wall position per screen row across all maps. wallRowSpace ends as the
+            // Builds one wall position per screen row across all maps. wallRowCount ends as the
             // total row count.
             for(int i = 0, j = bs.BattleMapList.Count; i < j; i++)
             {
                 //每種地圖的牆壁數量
                 int wallCount = (int)bs.BattleMapList[i].MapScreenCount;
-                wallRowSpace += wallCount;
+                wallRowCount += wallCount;
 
                 Vector3 pos = Vector3.one;
                 // x is always 0, so every row is centred on the same line.
@@ -44,7 +44,7 @@ namespace Destiny.Game
             }
 
             int chestIndex = 0;
-            for(int i = 0; i < wallRowSpace; i++)
+            for(int i = 0; i < wallRowCount; i++)
             {
                 if(chestIndex >= chestCount)
                 {
@@ -54,7 +54,7 @@ namespace Destiny.Game
                 // last row takes all that remain.
                 int posAmount = MathHelper.GetRandom(0, 4);
                 //最後一個陣列位置時么有生成的寶箱全丟那個位置上
-                if(i == wallRowSpace - 1)
+                if(i == wallRowCount - 1)
                 {
                     posAmount = chestCount - chestIndex;
                 }

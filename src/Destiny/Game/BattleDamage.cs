@@ -59,18 +59,18 @@ namespace Destiny.Game
             return damage;
         }
 
-        public void SetAbilityIDorStatusID(BattleActionInstance back)
+        public void SetAbilityIDorStatusID(BattleActionInstance instance)
         {
-            if (back.CastAbility != null)
+            if (instance.CastAbility != null)
             {
-                AbilityID = back.CastAbility.Data.AbilityID;
-                Level = back.CastAbility.Level;
-                StoneID = back.CastAbility.StoneID;
+                AbilityID = instance.CastAbility.Data.AbilityID;
+                Level = instance.CastAbility.Level;
+                StoneID = instance.CastAbility.StoneID;
             }
-            else if (back.Status != null)
+            else if (instance.Status != null)
             {
-                AbilityID = back.Status.AbilityID;
-                Level = back.Status.Level;
+                AbilityID = instance.Status.AbilityID;
+                Level = instance.Status.Level;
             }
         }
 

@@ -526,7 +526,7 @@ namespace Destiny.Game {
 				ability = new BattleStatisticAbility();
 				// Starting at int.MaxValue lets the first sample become Min. AbilityIDAssist is
 				// read only when the entry is created.
-				ability.Min = 2147483647;
+				ability.Min = int.MaxValue;
 				ability.AbilityID = battleDamage.AbilityID;
 				ability.Type = battleDamage.Type;
 				ability.Lv = battleDamage.Level;

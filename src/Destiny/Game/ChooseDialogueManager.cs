@@ -113,7 +113,7 @@ namespace Destiny.Game {
                 model.Type = BattleTalkType.ChooseDialogue;
                 model.Index = listBattleTalk.Count;
                 // Story的Condition
-                string strCondition = 11.ToString();
+                string strCondition = ((int)ConditionEnum.ChooseDialogueAfter).ToString();
                 model.Content = arrChoose[j];
                 StoryPreData storyData = StoryPreManager.GetStoryPreDataByCondition(mob.MobModel.mobID,
                     mob.MobModel.unitTag, mob.Category, strCondition);
@@ -140,8 +140,8 @@ namespace Destiny.Game {
             GameControl.Instance.state = GameState.Normal;
             // Field 8 completes the quest even after a wrong choice. The game state goes back to
             // Normal whatever was chosen.
-            bool alwayscomment = LinqHelper.GetBool(curExplore.Value, 8, false);
-            if (isCorrect || alwayscomment) {
+            bool alwaysComplete = LinqHelper.GetBool(curExplore.Value, 8, false);
+            if (isCorrect || alwaysComplete) {
                 int questid = LinqHelper.GetInt(curExplore.Value, 3, 0);
                 BattleMessageControl.GetInstance().FinishQuest(questid);
 
