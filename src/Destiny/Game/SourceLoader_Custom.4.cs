@@ -37,9 +37,9 @@ namespace Destiny.Game
 					// SourceVersion is stored and restored, but the loader reads every record with
 					// the same layout whatever its value. A layout change therefore still breaks
 					// older data.
-					curData_0985.SourceVersion = (int)rint();
-					curData_0985.MealID = (int)rint();
-					curData_0985.Name = (string)rstring();
+					curData_0985.SourceVersion = rint();
+					curData_0985.MealID = rint();
+					curData_0985.Name = rstring();
 					// The list is always created, even when the stored count is 0, so a loaded
 					// TextList is never null.
 					curData_0985.TextList = new List<Destiny.Framework.TagText>();
@@ -49,8 +49,8 @@ namespace Destiny.Game
 						Destiny.Framework.TagText Text_0986 = null;
 						{
                             Destiny.Framework.TagText curData_0986 = new Destiny.Framework.TagText();
-							curData_0986.Tag = (string)rstring();
-							curData_0986.Text = (string)rstring();
+							curData_0986.Tag = rstring();
+							curData_0986.Text = rstring();
 							Text_0986 = curData_0986;
 						}
 
@@ -58,7 +58,7 @@ namespace Destiny.Game
                         // pair layout is used in every table here.
                         curData_0985.TextList.Add(Text_0986);
 					}
-					curData_0985.Icon = (string)rstring();
+					curData_0985.Icon = rstring();
 					curData_0985.BuffList = new List<MealBuffConfig>();
 					int arraynum_BuffList_0985 = rint();
 					for (int i_0987 = 0; i_0987 < arraynum_BuffList_0985; i_0987++)
@@ -67,15 +67,15 @@ namespace Destiny.Game
 						{
                             MealBuffConfig curData_0987 = new MealBuffConfig();
 							// A buff entry is two ints: MealBuffID, then Duration.
-							curData_0987.MealBuffID = (int)rint();
-							curData_0987.Duration = (int)rint();
+							curData_0987.MealBuffID = rint();
+							curData_0987.Duration = rint();
 							Text_0987 = curData_0987;
 						}
 
                         curData_0985.BuffList.Add(Text_0987);
 					}
-					curData_0985.FullValue = (int)rint();
-					curData_0985.MakeDurationTime = (int)rint();
+					curData_0985.FullValue = rint();
+					curData_0985.MakeDurationTime = rint();
 					// The enum is stored as its int value. Casting an int back to an enum does not
 					// validate it, so an out-of-range number loads as-is.
 					curData_0985.Rarity = (Rarity)rint();
@@ -88,20 +88,20 @@ namespace Destiny.Game
                             MaterialItem curData_0988 = new MaterialItem();
 							// A MaterialItem is always three ints: ItemID, Number, ValueType. The
 							// meal, dungeon and reward lists all share this layout.
-							curData_0988.ItemID = (int)rint();
-							curData_0988.Number = (int)rint();
+							curData_0988.ItemID = rint();
+							curData_0988.Number = rint();
 							curData_0988.ValueType = (GameValueType)rint();
 							Text_0988 = curData_0988;
 						}
 
                         curData_0985.MakeRequireItemList.Add(Text_0988);
 					}
-					curData_0985.CoolDownTime = (int)rint();
-					curData_0985.MoneyCost = (int)rint();
-					curData_0985.Icon1 = (string)rstring();
+					curData_0985.CoolDownTime = rint();
+					curData_0985.MoneyCost = rint();
+					curData_0985.Icon1 = rstring();
 					// ForbidMake is the last field of a meal record. The next record's
 					// SourceVersion follows it directly.
-					curData_0985.ForbidMake = (bool)rbool();
+					curData_0985.ForbidMake = rbool();
 
 					newsource = curData_0985;
 				}
@@ -132,61 +132,61 @@ namespace Destiny.Game
 			for (newsourcei = 0; newsourcei < newsourcenumber; newsourcei++)
 			{
                 MealSource curData_0985 = sourcelist[newsourcei];
-				write((int)curData_0985.SourceVersion);
-				write((int)curData_0985.MealID);
-				write((string)curData_0985.Name);
+				write(curData_0985.SourceVersion);
+				write(curData_0985.MealID);
+				write(curData_0985.Name);
 				// A null list is written as a count of 0. The loader always builds a new list, so
 				// after a save and reload a null list comes back as an empty list, never as null.
 				if (curData_0985.TextList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     // The count is taken once and used both as the written prefix and as the loop
                     // bound, so the prefix always matches the number of entries written.
                     int arraynum_TextList_0985 = curData_0985.TextList.Count;
-					write((int)curData_0985.TextList.Count);
+					write(curData_0985.TextList.Count);
 					for (int i_0985 = 0; i_0985 < arraynum_TextList_0985; i_0985++)
 					{
                         Destiny.Framework.TagText curData_0986 = curData_0985.TextList[i_0985];
-						write((string)curData_0986.Tag);
-						write((string)curData_0986.Text);
+						write(curData_0986.Tag);
+						write(curData_0986.Text);
 					}
 				}
-				write((string)curData_0985.Icon);
+				write(curData_0985.Icon);
 				if (curData_0985.BuffList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_BuffList_0985 = curData_0985.BuffList.Count;
-					write((int)curData_0985.BuffList.Count);
+					write(curData_0985.BuffList.Count);
 					for (int i_0987 = 0; i_0987 < arraynum_BuffList_0985; i_0987++)
 					{
                         MealBuffConfig curData_0987 = curData_0985.BuffList[i_0987];
-						write((int)curData_0987.MealBuffID);
-						write((int)curData_0987.Duration);
+						write(curData_0987.MealBuffID);
+						write(curData_0987.Duration);
 					}
 				}
-				write((int)curData_0985.FullValue);
-				write((int)curData_0985.MakeDurationTime);
+				write(curData_0985.FullValue);
+				write(curData_0985.MakeDurationTime);
 				write((int)curData_0985.Rarity);
 				if (curData_0985.MakeRequireItemList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_MakeRequireItemList_0985 = curData_0985.MakeRequireItemList.Count;
-					write((int)curData_0985.MakeRequireItemList.Count);
+					write(curData_0985.MakeRequireItemList.Count);
 					for (int i_0988 = 0; i_0988 < arraynum_MakeRequireItemList_0985; i_0988++)
 					{
                         MaterialItem curData_0988 = curData_0985.MakeRequireItemList[i_0988];
-						write((int)curData_0988.ItemID);
-						write((int)curData_0988.Number);
+						write(curData_0988.ItemID);
+						write(curData_0988.Number);
 						write((int)curData_0988.ValueType);
 					}
 				}
-				write((int)curData_0985.CoolDownTime);
-				write((int)curData_0985.MoneyCost);
-				write((string)curData_0985.Icon1);
-				write((bool)curData_0985.ForbidMake);
+				write(curData_0985.CoolDownTime);
+				write(curData_0985.MoneyCost);
+				write(curData_0985.Icon1);
+				write(curData_0985.ForbidMake);
             }
             // Only the first pos bytes are returned. For example, a table that serializes to 300
             // bytes yields a 300-byte array rather than the 12 MiB scratch buffer.
@@ -213,9 +213,9 @@ namespace Destiny.Game
 				MiJingRoomSource newsource = null;
 				{
 					MiJingRoomSource curData_0989 = new MiJingRoomSource();
-					curData_0989.SourceVersion = (int)rint();
-					curData_0989.MiJingRoomID = (int)rint();
-					curData_0989.Name = (string)rstring();
+					curData_0989.SourceVersion = rint();
+					curData_0989.MiJingRoomID = rint();
+					curData_0989.Name = rstring();
 					curData_0989.TextList = new List<Destiny.Framework.TagText>();
 					int arraynum_TextList_0989 = rint();
 					for (int i_0989 = 0; i_0989 < arraynum_TextList_0989; i_0989++)
@@ -223,8 +223,8 @@ namespace Destiny.Game
 						Destiny.Framework.TagText Text_098a = null;
 						{
                             Destiny.Framework.TagText curData_098a = new Destiny.Framework.TagText();
-							curData_098a.Tag = (string)rstring();
-							curData_098a.Text = (string)rstring();
+							curData_098a.Tag = rstring();
+							curData_098a.Text = rstring();
 							Text_098a = curData_098a;
 						}
 
@@ -237,23 +237,23 @@ namespace Destiny.Game
 						MiJingEventConfig Event_098b = null;
 						{
                             MiJingEventConfig curData_098b = new MiJingEventConfig();
-							curData_098b.Tag = (string)rstring();
+							curData_098b.Tag = rstring();
 							curData_098b.Type = (MiJingEventType)rint();
-							curData_098b.Position = (string)rstring();
+							curData_098b.Position = rstring();
 							// Chance is stored as an int between the Position and Text strings. No
 							// range is checked on load.
-							curData_098b.Chance = (int)rint();
-							curData_098b.Text = (string)rstring();
-							curData_098b.NotInitial = (bool)rbool();
+							curData_098b.Chance = rint();
+							curData_098b.Text = rstring();
+							curData_098b.NotInitial = rbool();
 							curData_098b.ListData = new List<string>();
 							int arraynum_ListData_098b = rint();
 							// ListData is a counted list of bare strings inside each event. The
 							// count comes first, then that many strings.
 							for (int i_098c = 0; i_098c < arraynum_ListData_098b; i_098c++)
 							{
-								curData_098b.ListData.Add((string)rstring());
+								curData_098b.ListData.Add(rstring());
 							}
-							curData_098b.Name = (string)rstring();
+							curData_098b.Name = rstring();
 							Event_098b = curData_098b;
 						}
 
@@ -261,9 +261,9 @@ namespace Destiny.Game
 					}
 					// IsSafeHouse comes right after the event list, so a miscount of events shifts
 					// this bool and both strings after it.
-					curData_0989.IsSafeHouse = (bool)rbool();
-					curData_0989.RoomMark = (string)rstring();
-					curData_0989.RoomMapTag = (string)rstring();
+					curData_0989.IsSafeHouse = rbool();
+					curData_0989.RoomMark = rstring();
+					curData_0989.RoomMapTag = rstring();
 					newsource = curData_0989;
 				}
                 
@@ -287,54 +287,54 @@ namespace Destiny.Game
 			for (newsourcei = 0; newsourcei < newsourcenumber; newsourcei++)
 			{
                 MiJingRoomSource curData_0989 = sourcelist[newsourcei];
-				write((int)curData_0989.SourceVersion);
-				write((int)curData_0989.MiJingRoomID);
-				write((string)curData_0989.Name);
+				write(curData_0989.SourceVersion);
+				write(curData_0989.MiJingRoomID);
+				write(curData_0989.Name);
 				if (curData_0989.TextList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_TextList_0989 = curData_0989.TextList.Count;
-					write((int)curData_0989.TextList.Count);
+					write(curData_0989.TextList.Count);
 					for (int i_0989 = 0; i_0989 < arraynum_TextList_0989; i_0989++)
 					{
                         Destiny.Framework.TagText curData_098a = curData_0989.TextList[i_0989];
-						write((string)curData_098a.Tag);
-						write((string)curData_098a.Text);
+						write(curData_098a.Tag);
+						write(curData_098a.Text);
 					}
 				}
 				if (curData_0989.EventList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_EventList_0989 = curData_0989.EventList.Count;
-					write((int)curData_0989.EventList.Count);
+					write(curData_0989.EventList.Count);
 					for (int i_098b = 0; i_098b < arraynum_EventList_0989; i_098b++)
 					{
                         MiJingEventConfig curData_098b = curData_0989.EventList[i_098b];
-						write((string)curData_098b.Tag);
+						write(curData_098b.Tag);
 						write((int)curData_098b.Type);
-						write((string)curData_098b.Position);
-						write((int)curData_098b.Chance);
-						write((string)curData_098b.Text);
-						write((bool)curData_098b.NotInitial);
+						write(curData_098b.Position);
+						write(curData_098b.Chance);
+						write(curData_098b.Text);
+						write(curData_098b.NotInitial);
 						if (curData_098b.ListData == null)
-						write((int)0);
+						write(0);
 						else
 						{
                             int arraynum_ListData_098b = curData_098b.ListData.Count;
-							write((int)curData_098b.ListData.Count);
+							write(curData_098b.ListData.Count);
 							for (int i_098c = 0; i_098c < arraynum_ListData_098b; i_098c++)
 							{
-								write((string)curData_098b.ListData[i_098c]);
+								write(curData_098b.ListData[i_098c]);
 							}
 						}
-						write((string)curData_098b.Name);
+						write(curData_098b.Name);
 					}
 				}
-				write((bool)curData_0989.IsSafeHouse);
-				write((string)curData_0989.RoomMark);
-				write((string)curData_0989.RoomMapTag);
+				write(curData_0989.IsSafeHouse);
+				write(curData_0989.RoomMark);
+				write(curData_0989.RoomMapTag);
             }
             byte[] savebuffer = new byte[pos];
             Buffer.BlockCopy(buff, 0, savebuffer, 0, pos);
@@ -359,12 +359,12 @@ namespace Destiny.Game
 				MijingMapSource newsource = null;
 				{
                     MijingMapSource curData_098d = new MijingMapSource();
-					curData_098d.SourceVersion = (int)rint();
-					curData_098d.MapID = (int)rint();
-					curData_098d.MapPath = (string)rstring();
-					curData_098d.Name = (string)rstring();
-					curData_098d.StartPos = (string)rstring();
-					curData_098d.Boundary = (string)rstring();
+					curData_098d.SourceVersion = rint();
+					curData_098d.MapID = rint();
+					curData_098d.MapPath = rstring();
+					curData_098d.Name = rstring();
+					curData_098d.StartPos = rstring();
+					curData_098d.Boundary = rstring();
 					curData_098d.UnitList = new List<MijingUnitConfig>();
 					int arraynum_UnitList_098d = rint();
 					for (int i_098d = 0; i_098d < arraynum_UnitList_098d; i_098d++)
@@ -372,56 +372,56 @@ namespace Destiny.Game
 						MijingUnitConfig Unit_098e = null;
 						{
                             MijingUnitConfig curData_098e = new MijingUnitConfig();
-							curData_098e.Tag = (string)rstring();
+							curData_098e.Tag = rstring();
 							curData_098e.Type = (MiJingEventType)rint();
-							curData_098e.Path = (string)rstring();
-							curData_098e.Position = (string)rstring();
+							curData_098e.Path = rstring();
+							curData_098e.Position = rstring();
 							curData_098e.ListData = new List<string>();
 							int arraynum_ListData_098e = rint();
 							for (int i_098f = 0; i_098f < arraynum_ListData_098e; i_098f++)
 							{
-								curData_098e.ListData.Add((string)rstring());
+								curData_098e.ListData.Add(rstring());
 							}
-							curData_098e.EventName = (string)rstring();
+							curData_098e.EventName = rstring();
                             // The effect blocks are positional. StartEvent is read last, after
                             // EndHero, to match the save order rather than the order its name
                             // suggests.
                             MijingEventEffect curEvent97_098e = new MijingEventEffect();
-							curEvent97_098e.Animate = (string)rstring();
-							curEvent97_098e.Effect = (string)rstring();
+							curEvent97_098e.Animate = rstring();
+							curEvent97_098e.Effect = rstring();
 							// EffectTime is the only float in an effect block. The other four
 							// fields are strings and an int.
-							curEvent97_098e.EffectTime = (float)rfloat();
-							curEvent97_098e.SoundID = (string)rstring();
-							curEvent97_098e.PosType = (int)rint();
+							curEvent97_098e.EffectTime = rfloat();
+							curEvent97_098e.SoundID = rstring();
+							curEvent97_098e.PosType = rint();
 							curData_098e.TriggerEvent = curEvent97_098e;
                             MijingEventEffect curEvent9a_098e = new MijingEventEffect();
-							curEvent9a_098e.Animate = (string)rstring();
-							curEvent9a_098e.Effect = (string)rstring();
-							curEvent9a_098e.EffectTime = (float)rfloat();
-							curEvent9a_098e.SoundID = (string)rstring();
-							curEvent9a_098e.PosType = (int)rint();
+							curEvent9a_098e.Animate = rstring();
+							curEvent9a_098e.Effect = rstring();
+							curEvent9a_098e.EffectTime = rfloat();
+							curEvent9a_098e.SoundID = rstring();
+							curEvent9a_098e.PosType = rint();
 							curData_098e.TriggerHero = curEvent9a_098e;
                             MijingEventEffect curEvent9d_098e = new MijingEventEffect();
-							curEvent9d_098e.Animate = (string)rstring();
-							curEvent9d_098e.Effect = (string)rstring();
-							curEvent9d_098e.EffectTime = (float)rfloat();
-							curEvent9d_098e.SoundID = (string)rstring();
-							curEvent9d_098e.PosType = (int)rint();
+							curEvent9d_098e.Animate = rstring();
+							curEvent9d_098e.Effect = rstring();
+							curEvent9d_098e.EffectTime = rfloat();
+							curEvent9d_098e.SoundID = rstring();
+							curEvent9d_098e.PosType = rint();
 							curData_098e.EndEvent = curEvent9d_098e;
                             MijingEventEffect curEvent9e_098e = new MijingEventEffect();
-							curEvent9e_098e.Animate = (string)rstring();
-							curEvent9e_098e.Effect = (string)rstring();
-							curEvent9e_098e.EffectTime = (float)rfloat();
-							curEvent9e_098e.SoundID = (string)rstring();
-							curEvent9e_098e.PosType = (int)rint();
+							curEvent9e_098e.Animate = rstring();
+							curEvent9e_098e.Effect = rstring();
+							curEvent9e_098e.EffectTime = rfloat();
+							curEvent9e_098e.SoundID = rstring();
+							curEvent9e_098e.PosType = rint();
 							curData_098e.EndHero = curEvent9e_098e;
                             MijingEventEffect curEvent9f_098e = new MijingEventEffect();
-							curEvent9f_098e.Animate = (string)rstring();
-							curEvent9f_098e.Effect = (string)rstring();
-							curEvent9f_098e.EffectTime = (float)rfloat();
-							curEvent9f_098e.SoundID = (string)rstring();
-							curEvent9f_098e.PosType = (int)rint();
+							curEvent9f_098e.Animate = rstring();
+							curEvent9f_098e.Effect = rstring();
+							curEvent9f_098e.EffectTime = rfloat();
+							curEvent9f_098e.SoundID = rstring();
+							curEvent9f_098e.PosType = rint();
 							curData_098e.StartEvent = curEvent9f_098e;
 							Unit_098e = curData_098e;
 						}
@@ -435,14 +435,14 @@ namespace Destiny.Game
 						MijingOrnamentConfig Ornament_09a0 = null;
 						{
                             MijingOrnamentConfig curData_09a0 = new MijingOrnamentConfig();
-							curData_09a0.Name = (string)rstring();
-							curData_09a0.Path = (string)rstring();
-							curData_09a0.Position = (string)rstring();
-							curData_09a0.Rotation = (string)rstring();
-							curData_09a0.Scale = (string)rstring();
+							curData_09a0.Name = rstring();
+							curData_09a0.Path = rstring();
+							curData_09a0.Position = rstring();
+							curData_09a0.Rotation = rstring();
+							curData_09a0.Scale = rstring();
 							// Percent is a float that closes each ornament entry. The other five
 							// ornament fields are strings.
-							curData_09a0.Percent = (float)rfloat();
+							curData_09a0.Percent = rfloat();
 							Ornament_09a0 = curData_09a0;
 						}
 
@@ -450,7 +450,7 @@ namespace Destiny.Game
 					}
 					// MapPos is the last field of a map record and is read after both counted
 					// lists.
-					curData_098d.MapPos = (string)rstring();
+					curData_098d.MapPos = rstring();
 					newsource = curData_098d;
 				}
 
@@ -474,85 +474,85 @@ namespace Destiny.Game
 			for (newsourcei = 0; newsourcei < newsourcenumber; newsourcei++)
 			{
                 MijingMapSource curData_098d = sourcelist[newsourcei];
-				write((int)curData_098d.SourceVersion);
-				write((int)curData_098d.MapID);
-				write((string)curData_098d.MapPath);
-				write((string)curData_098d.Name);
-				write((string)curData_098d.StartPos);
-				write((string)curData_098d.Boundary);
+				write(curData_098d.SourceVersion);
+				write(curData_098d.MapID);
+				write(curData_098d.MapPath);
+				write(curData_098d.Name);
+				write(curData_098d.StartPos);
+				write(curData_098d.Boundary);
 				if (curData_098d.UnitList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_UnitList_098d = curData_098d.UnitList.Count;
-					write((int)curData_098d.UnitList.Count);
+					write(curData_098d.UnitList.Count);
 					for (int i_098d = 0; i_098d < arraynum_UnitList_098d; i_098d++)
 					{
                         MijingUnitConfig curData_098e = curData_098d.UnitList[i_098d];
-						write((string)curData_098e.Tag);
+						write(curData_098e.Tag);
 						write((int)curData_098e.Type);
-						write((string)curData_098e.Path);
-						write((string)curData_098e.Position);
+						write(curData_098e.Path);
+						write(curData_098e.Position);
 						if (curData_098e.ListData == null)
-						write((int)0);
+						write(0);
 						else
 						{
                             int arraynum_ListData_098e = curData_098e.ListData.Count;
-							write((int)curData_098e.ListData.Count);
+							write(curData_098e.ListData.Count);
 							for (int i_098f = 0; i_098f < arraynum_ListData_098e; i_098f++)
 							{
-								write((string)curData_098e.ListData[i_098f]);
+								write(curData_098e.ListData[i_098f]);
 							}
 						}
-						write((string)curData_098e.EventName);
+						write(curData_098e.EventName);
 						// The five effect blocks are always written in this order: TriggerEvent,
 						// TriggerHero, EndEvent, EndHero, StartEvent. There is no null check and
 						// no count, so all five must be non-null on every unit.
-						write((string)curData_098e.TriggerEvent.Animate);
-						write((string)curData_098e.TriggerEvent.Effect);
-						write((float)curData_098e.TriggerEvent.EffectTime);
-						write((string)curData_098e.TriggerEvent.SoundID);
-						write((int)curData_098e.TriggerEvent.PosType);
-						write((string)curData_098e.TriggerHero.Animate);
-						write((string)curData_098e.TriggerHero.Effect);
-						write((float)curData_098e.TriggerHero.EffectTime);
-						write((string)curData_098e.TriggerHero.SoundID);
-						write((int)curData_098e.TriggerHero.PosType);
-						write((string)curData_098e.EndEvent.Animate);
-						write((string)curData_098e.EndEvent.Effect);
-						write((float)curData_098e.EndEvent.EffectTime);
-						write((string)curData_098e.EndEvent.SoundID);
-						write((int)curData_098e.EndEvent.PosType);
-						write((string)curData_098e.EndHero.Animate);
-						write((string)curData_098e.EndHero.Effect);
-						write((float)curData_098e.EndHero.EffectTime);
-						write((string)curData_098e.EndHero.SoundID);
-						write((int)curData_098e.EndHero.PosType);
-						write((string)curData_098e.StartEvent.Animate);
-						write((string)curData_098e.StartEvent.Effect);
-						write((float)curData_098e.StartEvent.EffectTime);
-						write((string)curData_098e.StartEvent.SoundID);
-						write((int)curData_098e.StartEvent.PosType);
+						write(curData_098e.TriggerEvent.Animate);
+						write(curData_098e.TriggerEvent.Effect);
+						write(curData_098e.TriggerEvent.EffectTime);
+						write(curData_098e.TriggerEvent.SoundID);
+						write(curData_098e.TriggerEvent.PosType);
+						write(curData_098e.TriggerHero.Animate);
+						write(curData_098e.TriggerHero.Effect);
+						write(curData_098e.TriggerHero.EffectTime);
+						write(curData_098e.TriggerHero.SoundID);
+						write(curData_098e.TriggerHero.PosType);
+						write(curData_098e.EndEvent.Animate);
+						write(curData_098e.EndEvent.Effect);
+						write(curData_098e.EndEvent.EffectTime);
+						write(curData_098e.EndEvent.SoundID);
+						write(curData_098e.EndEvent.PosType);
+						write(curData_098e.EndHero.Animate);
+						write(curData_098e.EndHero.Effect);
+						write(curData_098e.EndHero.EffectTime);
+						write(curData_098e.EndHero.SoundID);
+						write(curData_098e.EndHero.PosType);
+						write(curData_098e.StartEvent.Animate);
+						write(curData_098e.StartEvent.Effect);
+						write(curData_098e.StartEvent.EffectTime);
+						write(curData_098e.StartEvent.SoundID);
+						write(curData_098e.StartEvent.PosType);
 					}
 				}
 				if (curData_098d.OrnamentList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_OrnamentList_098d = curData_098d.OrnamentList.Count;
-					write((int)curData_098d.OrnamentList.Count);
+					write(curData_098d.OrnamentList.Count);
 					for (int i_09a0 = 0; i_09a0 < arraynum_OrnamentList_098d; i_09a0++)
 					{
                         MijingOrnamentConfig curData_09a0 = curData_098d.OrnamentList[i_09a0];
-						write((string)curData_09a0.Name);
-						write((string)curData_09a0.Path);
-						write((string)curData_09a0.Position);
-						write((string)curData_09a0.Rotation);
-						write((string)curData_09a0.Scale);
-						write((float)curData_09a0.Percent);
+						write(curData_09a0.Name);
+						write(curData_09a0.Path);
+						write(curData_09a0.Position);
+						write(curData_09a0.Rotation);
+						write(curData_09a0.Scale);
+						write(curData_09a0.Percent);
 					}
 				}
-				write((string)curData_098d.MapPos);
+				write(curData_098d.MapPos);
             }
             byte[] savebuffer = new byte[pos];
             Buffer.BlockCopy(buff, 0, savebuffer, 0, pos);
@@ -577,9 +577,9 @@ namespace Destiny.Game
 				MiJingSource newsource = null;
 				{
 					MiJingSource curData_0990 = new MiJingSource();
-					curData_0990.SourceVersion = (int)rint();
-					curData_0990.MiJingID = (int)rint();
-					curData_0990.Name = (string)rstring();
+					curData_0990.SourceVersion = rint();
+					curData_0990.MiJingID = rint();
+					curData_0990.Name = rstring();
 					curData_0990.TextList = new List<Destiny.Framework.TagText>();
 					int arraynum_TextList_0990 = rint();
 					for (int i_0990 = 0; i_0990 < arraynum_TextList_0990; i_0990++)
@@ -587,14 +587,14 @@ namespace Destiny.Game
 						Destiny.Framework.TagText Text_099b = null;
 						{
                             Destiny.Framework.TagText curData_099b = new Destiny.Framework.TagText();
-							curData_099b.Tag = (string)rstring();
-							curData_099b.Text = (string)rstring();
+							curData_099b.Tag = rstring();
+							curData_099b.Text = rstring();
 							Text_099b = curData_099b;
 						}
 
                         curData_0990.TextList.Add(Text_099b);
 					}
-					curData_0990.RootID = (int)rint();
+					curData_0990.RootID = rint();
 					curData_0990.RequireItemList = new List<MaterialItem>();
 					int arraynum_RequireItemList_0990 = rint();
 					for (int i_099c = 0; i_099c < arraynum_RequireItemList_0990; i_099c++)
@@ -602,33 +602,33 @@ namespace Destiny.Game
 						MaterialItem Item_099c = null;
 						{
                             MaterialItem curData_099c = new MaterialItem();
-							curData_099c.ItemID = (int)rint();
-							curData_099c.Number = (int)rint();
+							curData_099c.ItemID = rint();
+							curData_099c.Number = rint();
 							curData_099c.ValueType = (GameValueType)rint();
 							Item_099c = curData_099c;
 						}
 
                         curData_0990.RequireItemList.Add(Item_099c);
 					}
-					curData_0990.TimeLimit = (int)rint();
-					curData_0990.MemberNumber = (int)rint();
+					curData_0990.TimeLimit = rint();
+					curData_0990.MemberNumber = rint();
 					curData_0990.RoomList = new List<int>();
 					int arraynum_RoomList_0990 = rint();
 					for (int i_099d = 0; i_099d < arraynum_RoomList_0990; i_099d++)
 					{
 						// RoomList entries are bare ints after the count. The same layout is used
 						// for OpenWeekDay.
-						curData_0990.RoomList.Add((int)rint());
+						curData_0990.RoomList.Add(rint());
 					}
-					curData_0990.DailyMaxTimes = (int)rint();
-					curData_0990.EnergyCost = (int)rint();
+					curData_0990.DailyMaxTimes = rint();
+					curData_0990.EnergyCost = rint();
 					curData_0990.OpenWeekDay = new List<int>();
 					int arraynum_OpenWeekDay_0990 = rint();
 					for (int i_099e = 0; i_099e < arraynum_OpenWeekDay_0990; i_099e++)
 					{
-						curData_0990.OpenWeekDay.Add((int)rint());
+						curData_0990.OpenWeekDay.Add(rint());
 					}
-					curData_0990.Icon = (string)rstring();
+					curData_0990.Icon = rstring();
 					curData_0990.RewardList = new List<MiJingReward>();
 					int arraynum_RewardList_0990 = rint();
 					for (int i_099f = 0; i_099f < arraynum_RewardList_0990; i_099f++)
@@ -636,7 +636,7 @@ namespace Destiny.Game
 						MiJingReward Reward_099f = null;
 						{
                             MiJingReward curData_099f = new MiJingReward();
-							curData_099f.DifficultyLevel = (int)rint();
+							curData_099f.DifficultyLevel = rint();
 							curData_099f.RewardList = new List<MaterialItem>();
 							// This reward list is nested inside a reward entry and carries its own
 							// count. The reads therefore go: outer count, then for each entry its
@@ -647,8 +647,8 @@ namespace Destiny.Game
 								MaterialItem Item_09a0 = null;
 								{
                                     MaterialItem curData_09a0 = new MaterialItem();
-									curData_09a0.ItemID = (int)rint();
-									curData_09a0.Number = (int)rint();
+									curData_09a0.ItemID = rint();
+									curData_09a0.Number = rint();
 									curData_09a0.ValueType = (GameValueType)rint();
 									Item_09a0 = curData_09a0;
 								}
@@ -660,7 +660,7 @@ namespace Destiny.Game
 
                         curData_0990.RewardList.Add(Reward_099f);
 					}
-					curData_0990.MusicID = (int)rint();
+					curData_0990.MusicID = rint();
 					curData_0990.RequireLevel = new List<DifficultyRequireInt>();
 					int arraynum_RequireLevel_0990 = rint();
 					for (int i_09a1 = 0; i_09a1 < arraynum_RequireLevel_0990; i_09a1++)
@@ -668,8 +668,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09a1 = null;
 						{
                             DifficultyRequireInt curData_09a1 = new DifficultyRequireInt();
-							curData_09a1.DifficultyLevel = (int)rint();
-							curData_09a1.Require = (int)rint();
+							curData_09a1.DifficultyLevel = rint();
+							curData_09a1.Require = rint();
 							Info_09a1 = curData_09a1;
 						}
 
@@ -682,12 +682,12 @@ namespace Destiny.Game
 						MiJingShowMaterialItem ShowMaterialItem_09a2 = null;
 						{
                             MiJingShowMaterialItem curData_09a2 = new MiJingShowMaterialItem();
-							curData_09a2.DifficultyLevel = (int)rint();
+							curData_09a2.DifficultyLevel = rint();
                             // Each show entry holds exactly one MaterialItem read inline, not a
                             // counted list. The layout is three ints: ItemID, Number, ValueType.
                             MaterialItem curSub32_09a2 = new MaterialItem();
-							curSub32_09a2.ItemID = (int)rint();
-							curSub32_09a2.Number = (int)rint();
+							curSub32_09a2.ItemID = rint();
+							curSub32_09a2.Number = rint();
 							curSub32_09a2.ValueType = (GameValueType)rint();
 							curData_09a2.MaterialItem = curSub32_09a2;
 							ShowMaterialItem_09a2 = curData_09a2;
@@ -702,13 +702,13 @@ namespace Destiny.Game
 						MiJingEnemy Enemy_09a3 = null;
 						{
                             MiJingEnemy curData_09a3 = new MiJingEnemy();
-							curData_09a3.DifficultyLevel = (int)rint();
+							curData_09a3.DifficultyLevel = rint();
                             CopyEnemy curSub32_09a4 = new CopyEnemy();
 							// An enemy entry is DifficultyLevel followed by four inline ints:
 							// MobID, EliteType, Level, Rarity.
-							curSub32_09a4.MobID = (int)rint();
+							curSub32_09a4.MobID = rint();
 							curSub32_09a4.EliteType = (EliteType)rint();
-							curSub32_09a4.Level = (int)rint();
+							curSub32_09a4.Level = rint();
 							curSub32_09a4.Rarity = (Rarity)rint();
 							curData_09a3.Enemy = curSub32_09a4;
 							Enemy_09a3 = curData_09a3;
@@ -726,8 +726,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09a5 = null;
 						{
                             DifficultyRequireInt curData_09a5 = new DifficultyRequireInt();
-							curData_09a5.DifficultyLevel = (int)rint();
-							curData_09a5.Require = (int)rint();
+							curData_09a5.DifficultyLevel = rint();
+							curData_09a5.Require = rint();
 							Info_09a5 = curData_09a5;
 						}
 
@@ -740,8 +740,8 @@ namespace Destiny.Game
 						DifficultyRequireInt AttackRatio_09a6 = null;
 						{
                             DifficultyRequireInt curData_09a6 = new DifficultyRequireInt();
-							curData_09a6.DifficultyLevel = (int)rint();
-							curData_09a6.Require = (int)rint();
+							curData_09a6.DifficultyLevel = rint();
+							curData_09a6.Require = rint();
 							AttackRatio_09a6 = curData_09a6;
 						}
 
@@ -754,8 +754,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09a7 = null;
 						{
                             DifficultyRequireInt curData_09a7 = new DifficultyRequireInt();
-							curData_09a7.DifficultyLevel = (int)rint();
-							curData_09a7.Require = (int)rint();
+							curData_09a7.DifficultyLevel = rint();
+							curData_09a7.Require = rint();
 							Info_09a7 = curData_09a7;
 						}
 
@@ -764,7 +764,7 @@ namespace Destiny.Game
 					// These three scalars sit between the AdvanceFighting list and the
 					// RequireKeyNumber list. CalculateType and Mode are enums stored as ints.
 					curData_0990.CalculateType = (MiJingType)rint();
-					curData_0990.Order = (int)rint();
+					curData_0990.Order = rint();
 					curData_0990.Mode = (MiJingMode)rint();
 					curData_0990.RequireKeyNumber = new List<DifficultyRequireInt>();
 					int arraynum_RequireKeyNumber_0990 = rint();
@@ -773,8 +773,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09a8 = null;
 						{
                             DifficultyRequireInt curData_09a8 = new DifficultyRequireInt();
-							curData_09a8.DifficultyLevel = (int)rint();
-							curData_09a8.Require = (int)rint();
+							curData_09a8.DifficultyLevel = rint();
+							curData_09a8.Require = rint();
 							Info_09a8 = curData_09a8;
 						}
 
@@ -787,8 +787,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09a9 = null;
 						{
                             DifficultyRequireInt curData_09a9 = new DifficultyRequireInt();
-							curData_09a9.DifficultyLevel = (int)rint();
-							curData_09a9.Require = (int)rint();
+							curData_09a9.DifficultyLevel = rint();
+							curData_09a9.Require = rint();
 							Info_09a9 = curData_09a9;
 						}
 
@@ -801,8 +801,8 @@ namespace Destiny.Game
 						DifficultyRequireInt Info_09aa = null;
 						{
                             DifficultyRequireInt curData_09aa = new DifficultyRequireInt();
-							curData_09aa.DifficultyLevel = (int)rint();
-							curData_09aa.Require = (int)rint();
+							curData_09aa.DifficultyLevel = rint();
+							curData_09aa.Require = rint();
 							Info_09aa = curData_09aa;
 						}
 
@@ -830,218 +830,218 @@ namespace Destiny.Game
 			for (newsourcei = 0; newsourcei < newsourcenumber; newsourcei++)
 			{
                 MiJingSource curData_0990 = sourcelist[newsourcei];
-				write((int)curData_0990.SourceVersion);
-				write((int)curData_0990.MiJingID);
-				write((string)curData_0990.Name);
+				write(curData_0990.SourceVersion);
+				write(curData_0990.MiJingID);
+				write(curData_0990.Name);
 				if (curData_0990.TextList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_TextList_0990 = curData_0990.TextList.Count;
-					write((int)curData_0990.TextList.Count);
+					write(curData_0990.TextList.Count);
 					for (int i_0990 = 0; i_0990 < arraynum_TextList_0990; i_0990++)
 					{
                         Destiny.Framework.TagText curData_099b = curData_0990.TextList[i_0990];
-						write((string)curData_099b.Tag);
-						write((string)curData_099b.Text);
+						write(curData_099b.Tag);
+						write(curData_099b.Text);
 					}
 				}
-				write((int)curData_0990.RootID);
+				write(curData_0990.RootID);
 				if (curData_0990.RequireItemList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_RequireItemList_0990 = curData_0990.RequireItemList.Count;
-					write((int)curData_0990.RequireItemList.Count);
+					write(curData_0990.RequireItemList.Count);
 					for (int i_099c = 0; i_099c < arraynum_RequireItemList_0990; i_099c++)
 					{
                         MaterialItem curData_099c = curData_0990.RequireItemList[i_099c];
-						write((int)curData_099c.ItemID);
-						write((int)curData_099c.Number);
+						write(curData_099c.ItemID);
+						write(curData_099c.Number);
 						write((int)curData_099c.ValueType);
 					}
 				}
-				write((int)curData_0990.TimeLimit);
-				write((int)curData_0990.MemberNumber);
+				write(curData_0990.TimeLimit);
+				write(curData_0990.MemberNumber);
 				if (curData_0990.RoomList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_RoomList_0990 = curData_0990.RoomList.Count;
-					write((int)curData_0990.RoomList.Count);
+					write(curData_0990.RoomList.Count);
 					for (int i_099d = 0; i_099d < arraynum_RoomList_0990; i_099d++)
 					{
-						write((int)curData_0990.RoomList[i_099d]);
+						write(curData_0990.RoomList[i_099d]);
 					}
 				}
-				write((int)curData_0990.DailyMaxTimes);
-				write((int)curData_0990.EnergyCost);
+				write(curData_0990.DailyMaxTimes);
+				write(curData_0990.EnergyCost);
 				if (curData_0990.OpenWeekDay == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_OpenWeekDay_0990 = curData_0990.OpenWeekDay.Count;
-					write((int)curData_0990.OpenWeekDay.Count);
+					write(curData_0990.OpenWeekDay.Count);
 					for (int i_099e = 0; i_099e < arraynum_OpenWeekDay_0990; i_099e++)
 					{
-						write((int)curData_0990.OpenWeekDay[i_099e]);
+						write(curData_0990.OpenWeekDay[i_099e]);
 					}
 				}
-				write((string)curData_0990.Icon);
+				write(curData_0990.Icon);
 				if (curData_0990.RewardList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_RewardList_0990 = curData_0990.RewardList.Count;
-					write((int)curData_0990.RewardList.Count);
+					write(curData_0990.RewardList.Count);
 					for (int i_099f = 0; i_099f < arraynum_RewardList_0990; i_099f++)
 					{
                         MiJingReward curData_099f = curData_0990.RewardList[i_099f];
-						write((int)curData_099f.DifficultyLevel);
+						write(curData_099f.DifficultyLevel);
 						if (curData_099f.RewardList == null)
-						write((int)0);
+						write(0);
 						else
 						{
                             int arraynum_RewardList_099f = curData_099f.RewardList.Count;
-							write((int)curData_099f.RewardList.Count);
+							write(curData_099f.RewardList.Count);
 							for (int i_09a0 = 0; i_09a0 < arraynum_RewardList_099f; i_09a0++)
 							{
                                 MaterialItem curData_09a0 = curData_099f.RewardList[i_09a0];
-								write((int)curData_09a0.ItemID);
-								write((int)curData_09a0.Number);
+								write(curData_09a0.ItemID);
+								write(curData_09a0.Number);
 								write((int)curData_09a0.ValueType);
 							}
 						}
 					}
 				}
-				write((int)curData_0990.MusicID);
+				write(curData_0990.MusicID);
 				if (curData_0990.RequireLevel == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_RequireLevel_0990 = curData_0990.RequireLevel.Count;
-					write((int)curData_0990.RequireLevel.Count);
+					write(curData_0990.RequireLevel.Count);
 					for (int i_09a1 = 0; i_09a1 < arraynum_RequireLevel_0990; i_09a1++)
 					{
                         DifficultyRequireInt curData_09a1 = curData_0990.RequireLevel[i_09a1];
-						write((int)curData_09a1.DifficultyLevel);
-						write((int)curData_09a1.Require);
+						write(curData_09a1.DifficultyLevel);
+						write(curData_09a1.Require);
 					}
 				}
 				if (curData_0990.ShowItemList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_ShowItemList_0990 = curData_0990.ShowItemList.Count;
-					write((int)curData_0990.ShowItemList.Count);
+					write(curData_0990.ShowItemList.Count);
 					for (int i_09a2 = 0; i_09a2 < arraynum_ShowItemList_0990; i_09a2++)
 					{
                         MiJingShowMaterialItem curData_09a2 = curData_0990.ShowItemList[i_09a2];
-						write((int)curData_09a2.DifficultyLevel);
+						write(curData_09a2.DifficultyLevel);
 						// MaterialItem is written inline with no null marker, so every show item
 						// must carry one. The loader always creates it.
-						write((int)curData_09a2.MaterialItem.ItemID);
-						write((int)curData_09a2.MaterialItem.Number);
+						write(curData_09a2.MaterialItem.ItemID);
+						write(curData_09a2.MaterialItem.Number);
 						write((int)curData_09a2.MaterialItem.ValueType);
 					}
 				}
 				if (curData_0990.EnemyList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_EnemyList_0990 = curData_0990.EnemyList.Count;
-					write((int)curData_0990.EnemyList.Count);
+					write(curData_0990.EnemyList.Count);
 					for (int i_09a3 = 0; i_09a3 < arraynum_EnemyList_0990; i_09a3++)
 					{
                         MiJingEnemy curData_09a3 = curData_0990.EnemyList[i_09a3];
-						write((int)curData_09a3.DifficultyLevel);
+						write(curData_09a3.DifficultyLevel);
 						// Enemy is written inline with no null marker, so every entry must carry
 						// one. The loader always creates it.
-						write((int)curData_09a3.Enemy.MobID);
+						write(curData_09a3.Enemy.MobID);
 						write((int)curData_09a3.Enemy.EliteType);
-						write((int)curData_09a3.Enemy.Level);
+						write(curData_09a3.Enemy.Level);
 						write((int)curData_09a3.Enemy.Rarity);
 					}
 				}
 				if (curData_0990.HPRatio == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_HPRatio_0990 = curData_0990.HPRatio.Count;
-					write((int)curData_0990.HPRatio.Count);
+					write(curData_0990.HPRatio.Count);
 					for (int i_09a5 = 0; i_09a5 < arraynum_HPRatio_0990; i_09a5++)
 					{
                         DifficultyRequireInt curData_09a5 = curData_0990.HPRatio[i_09a5];
-						write((int)curData_09a5.DifficultyLevel);
-						write((int)curData_09a5.Require);
+						write(curData_09a5.DifficultyLevel);
+						write(curData_09a5.Require);
 					}
 				}
 				if (curData_0990.AttackRatio == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_AttackRatio_0990 = curData_0990.AttackRatio.Count;
-					write((int)curData_0990.AttackRatio.Count);
+					write(curData_0990.AttackRatio.Count);
 					for (int i_09a6 = 0; i_09a6 < arraynum_AttackRatio_0990; i_09a6++)
 					{
                         DifficultyRequireInt curData_09a6 = curData_0990.AttackRatio[i_09a6];
-						write((int)curData_09a6.DifficultyLevel);
-						write((int)curData_09a6.Require);
+						write(curData_09a6.DifficultyLevel);
+						write(curData_09a6.Require);
 					}
 				}
 				if (curData_0990.AdvanceFighting == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_AdvanceFighting_0990 = curData_0990.AdvanceFighting.Count;
-					write((int)curData_0990.AdvanceFighting.Count);
+					write(curData_0990.AdvanceFighting.Count);
 					for (int i_09a7 = 0; i_09a7 < arraynum_AdvanceFighting_0990; i_09a7++)
 					{
                         DifficultyRequireInt curData_09a7 = curData_0990.AdvanceFighting[i_09a7];
-						write((int)curData_09a7.DifficultyLevel);
-						write((int)curData_09a7.Require);
+						write(curData_09a7.DifficultyLevel);
+						write(curData_09a7.Require);
 					}
 				}
 				write((int)curData_0990.CalculateType);
-				write((int)curData_0990.Order);
+				write(curData_0990.Order);
 				write((int)curData_0990.Mode);
 				if (curData_0990.RequireKeyNumber == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_RequireKeyNumber_0990 = curData_0990.RequireKeyNumber.Count;
-					write((int)curData_0990.RequireKeyNumber.Count);
+					write(curData_0990.RequireKeyNumber.Count);
 					for (int i_09a8 = 0; i_09a8 < arraynum_RequireKeyNumber_0990; i_09a8++)
 					{
                         DifficultyRequireInt curData_09a8 = curData_0990.RequireKeyNumber[i_09a8];
-						write((int)curData_09a8.DifficultyLevel);
-						write((int)curData_09a8.Require);
+						write(curData_09a8.DifficultyLevel);
+						write(curData_09a8.Require);
 					}
 				}
 				if (curData_0990.PickCardDropGroup == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_PickCardDropGroup_0990 = curData_0990.PickCardDropGroup.Count;
-					write((int)curData_0990.PickCardDropGroup.Count);
+					write(curData_0990.PickCardDropGroup.Count);
 					for (int i_09a9 = 0; i_09a9 < arraynum_PickCardDropGroup_0990; i_09a9++)
 					{
                         DifficultyRequireInt curData_09a9 = curData_0990.PickCardDropGroup[i_09a9];
-						write((int)curData_09a9.DifficultyLevel);
-						write((int)curData_09a9.Require);
+						write(curData_09a9.DifficultyLevel);
+						write(curData_09a9.Require);
 					}
 				}
 				if (curData_0990.FreePickCardRequireTime == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_FreePickCardRequireTime_0990 = curData_0990.FreePickCardRequireTime.Count;
-					write((int)curData_0990.FreePickCardRequireTime.Count);
+					write(curData_0990.FreePickCardRequireTime.Count);
 					for (int i_09aa = 0; i_09aa < arraynum_FreePickCardRequireTime_0990; i_09aa++)
 					{
                         DifficultyRequireInt curData_09aa = curData_0990.FreePickCardRequireTime[i_09aa];
-						write((int)curData_09aa.DifficultyLevel);
-						write((int)curData_09aa.Require);
+						write(curData_09aa.DifficultyLevel);
+						write(curData_09aa.Require);
 					}
 				}
             }
@@ -1067,10 +1067,10 @@ namespace Destiny.Game
 				MijingZoneSource newsource = null;
 				{
 					MijingZoneSource curData_09ab = new MijingZoneSource();
-					curData_09ab.SourceVersion = (int)rint();
-					curData_09ab.ID = (int)rint();
-					curData_09ab.Name = (string)rstring();
-					curData_09ab.Icon = (string)rstring();
+					curData_09ab.SourceVersion = rint();
+					curData_09ab.ID = rint();
+					curData_09ab.Name = rstring();
+					curData_09ab.Icon = rstring();
 					curData_09ab.MiJingZoneDataList = new List<MiJingZoneData>();
 					int arraynum_MiJingZoneDataList_09ab = rint();
 					for (int i_09ab = 0; i_09ab < arraynum_MiJingZoneDataList_09ab; i_09ab++)
@@ -1078,16 +1078,16 @@ namespace Destiny.Game
 						MiJingZoneData MiJingZoneData_09ac = null;
 						{
                             MiJingZoneData curData_09ac = new MiJingZoneData();
-							curData_09ac.SecretlandID = (int)rint();
+							curData_09ac.SecretlandID = rint();
 							// MapX and MapY are read as plain ints, with no range check on load.
-							curData_09ac.MapX = (int)rint();
-							curData_09ac.MapY = (int)rint();
+							curData_09ac.MapX = rint();
+							curData_09ac.MapY = rint();
 							MiJingZoneData_09ac = curData_09ac;
 						}
 
                         curData_09ab.MiJingZoneDataList.Add(MiJingZoneData_09ac);
 					}
-					curData_09ab.Order = (int)rint();
+					curData_09ab.Order = rint();
 					newsource = curData_09ab;
 				}
 
@@ -1110,25 +1110,25 @@ namespace Destiny.Game
 			for (newsourcei = 0; newsourcei < newsourcenumber; newsourcei++)
 			{
                 MijingZoneSource curData_09ab = sourcelist[newsourcei];
-				write((int)curData_09ab.SourceVersion);
-				write((int)curData_09ab.ID);
-				write((string)curData_09ab.Name);
-				write((string)curData_09ab.Icon);
+				write(curData_09ab.SourceVersion);
+				write(curData_09ab.ID);
+				write(curData_09ab.Name);
+				write(curData_09ab.Icon);
 				if (curData_09ab.MiJingZoneDataList == null)
-				write((int)0);
+				write(0);
 				else
 				{
                     int arraynum_MiJingZoneDataList_09ab = curData_09ab.MiJingZoneDataList.Count;
-					write((int)curData_09ab.MiJingZoneDataList.Count);
+					write(curData_09ab.MiJingZoneDataList.Count);
 					for (int i_09ab = 0; i_09ab < arraynum_MiJingZoneDataList_09ab; i_09ab++)
 					{
                         MiJingZoneData curData_09ac = curData_09ab.MiJingZoneDataList[i_09ab];
-						write((int)curData_09ac.SecretlandID);
-						write((int)curData_09ac.MapX);
-						write((int)curData_09ac.MapY);
+						write(curData_09ac.SecretlandID);
+						write(curData_09ac.MapX);
+						write(curData_09ac.MapY);
 					}
 				}
-				write((int)curData_09ab.Order);
+				write(curData_09ab.Order);
             }
             byte[] savebuffer = new byte[pos];
             Buffer.BlockCopy(buff, 0, savebuffer, 0, pos);
@@ -1152,10 +1152,10 @@ namespace Destiny.Game
 				MoJingSource newsource = null;
 				{
 					MoJingSource curData_09ad = new MoJingSource();
-					curData_09ad.SourceVersion = (int)rint();
-					curData_09ad.MoJingID = (int)rint();
-					curData_09ad.Name = (string)rstring();
-					curData_09ad.Icon = (string)rstring();
+					curData_09ad.SourceVersion = rint();
+					curData_09ad.MoJingID = rint();
+					curData_09ad.Name = rstring();
+					curData_09ad.Icon = rstring();
 					// Type is read before TextList here, unlike the other tables, where the text
 					// list follows the name.
 					curData_09ad.Type = (MoJingType)rint();
@@ -1166,8 +1166,8 @@ namespace Destiny.Game
 						Destiny.Framework.TagText Text_09b0 = null;
 						{
                             Destiny.Framework.TagText curData_09b0 = new Destiny.Framework.TagText();
-							curData_09b0.Tag = (string)rstring();
-							curData_09b0.Text = (string)rstring();
+							curData_09b0.Tag = rstring();
+							curData_09b0.Text = rstring();
 							Text_09b0 = curData_09b0;
 						}
 
@@ -1185,10 +1185,10 @@ namespace Destiny.Game
 							curData_09b2.Type = (AttributeType)rint();
 							// Value and PercentageValue are read as doubles, while Flag and Rank
 							// are ints. The width of each read must match what the writer used.
-							curData_09b2.Value = (double)rdouble();
-							curData_09b2.PercentageValue = (double)rdouble();
-							curData_09b2.Flag = (int)rint();
-							curData_09b2.Rank = (int)rint();
+							curData_09b2.Value = rdouble();
+							curData_09b2.PercentageValue = rdouble();
+							curData_09b2.Flag = rint();
+							curData_09b2.Rank = rint();
 							AttributeTable_09b2 = curData_09b2;
 						}
 
@@ -1202,10 +1202,10 @@ namespace Destiny.Game
 						{
                             RankAttributeValue curData_09b4 = new RankAttributeValue();
 							curData_09b4.Type = (AttributeType)rint();
-							curData_09b4.Value = (double)rdouble();
-							curData_09b4.PercentageValue = (double)rdouble();
-							curData_09b4.Flag = (int)rint();
-							curData_09b4.Rank = (int)rint();
+							curData_09b4.Value = rdouble();
+							curData_09b4.PercentageValue = rdouble();
+							curData_09b4.Flag = rint();
+							curData_09b4.Rank = rint();
 							AttributeTable_09b4 = curData_09b4;
 						}
 

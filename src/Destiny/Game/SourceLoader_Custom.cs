@@ -285,8 +285,8 @@ namespace Destiny.Game
             {
                 CanteenHearthSource item = null;
                 CanteenHearthSource source = new CanteenHearthSource();
-                source.SourceVersion = (int)rint();
-                source.CanteenHearthID = (int)rint();
+                source.SourceVersion = rint();
+                source.CanteenHearthID = rint();
                 source.Name = rstring();
                 // The list is created before its count is read, so a loaded record never carries a
                 // null list. A list that was null when saved comes back empty.
@@ -298,10 +298,10 @@ namespace Destiny.Game
                 {
                     SystemQueueConfig queueItem = null;
                     SystemQueueConfig queue = new SystemQueueConfig();
-                    queue.Order = (int)rint();
-                    queue.RequireLevel = (int)rint();
-                    queue.RMB = (int)rint();
-                    queue.RequireTechID = (int)rint();
+                    queue.Order = rint();
+                    queue.RequireLevel = rint();
+                    queue.RMB = rint();
+                    queue.RequireTechID = rint();
                     queueItem = queue;
                     source.QueueList.Add(queueItem);
                 }
@@ -372,8 +372,8 @@ namespace Destiny.Game
             {
                 ChapterSource item = null;
                 ChapterSource source = new ChapterSource();
-                source.SourceVersion = (int)rint();
-                source.ChapterID = (int)rint();
+                source.SourceVersion = rint();
+                source.ChapterID = rint();
                 source.Name = rstring();
                 source.Icon = rstring();
                 source.CopyList = new List<CopyData>();
@@ -383,15 +383,15 @@ namespace Destiny.Game
                 {
                     CopyData copyItem = null;
                     CopyData copy = new CopyData();
-                    copy.CopyID = (int)rint();
-                    copy.MapX = (int)rint();
-                    copy.MapY = (int)rint();
+                    copy.CopyID = rint();
+                    copy.MapX = rint();
+                    copy.MapY = rint();
                     copyItem = copy;
                     source.CopyList.Add(copyItem);
                 }
-                source.Order = (int)rint();
-                source.ZoneID = (int)rint();
-                source.MusicID = (int)rint();
+                source.Order = rint();
+                source.ZoneID = rint();
+                source.MusicID = rint();
                 source.TextList = new List<TagText>();
                 int textCount = rint();        
                 for (int j = 0; j < textCount; ++ j)
@@ -409,15 +409,15 @@ namespace Destiny.Game
                 {
                     ChapterStarReward rewardItem = null;
                     ChapterStarReward reward = new ChapterStarReward();
-                    reward.RequireStar = (int)rint();
-                    reward.RewardID = (int)rint();
+                    reward.RequireStar = rint();
+                    reward.RewardID = rint();
                     // CopyType is stored as an int and cast back here. Changing the enum's
                     // numbering alters how existing buffers are read.
                     reward.CopyType = (CopyType)rint();
                     rewardItem = reward;
                     source.StarRewardList.Add(rewardItem);
                 }
-                source.RequireQuestID = (int)rint();
+                source.RequireQuestID = rint();
                 item = source;
                 list.Add(item);
             }
@@ -523,8 +523,8 @@ namespace Destiny.Game
             {
                 CollectionSource item = null;
                 CollectionSource source = new CollectionSource();
-                source.SourceVersion = (int)rint();
-                source.CollectionID = (int)rint();
+                source.SourceVersion = rint();
+                source.CollectionID = rint();
                 source.Name = rstring();
                 source.Icon = rstring();
                 source.TextList = new List<TagText>();
@@ -604,8 +604,8 @@ namespace Destiny.Game
             {
                 CommentSource item = null;
                 CommentSource source = new CommentSource();
-                source.SourceVersion = (int)rint();
-                source.CommentID = (int)rint();
+                source.SourceVersion = rint();
+                source.CommentID = rint();
                 source.Name = rstring();
                 source.TextList = new List<TagText>();
                 int textCount = rint();        
@@ -621,8 +621,8 @@ namespace Destiny.Game
                 // Type is stored as an int. The two int fields after it must keep their order, or
                 // they will be read in each other's place.
                 source.Type = (CommentType)rint();
-                source.InitialUp = (int)rint();
-                source.CommentSourceID = (int)rint();
+                source.InitialUp = rint();
+                source.CommentSourceID = rint();
                 item = source;
                 list.Add(item);
             }
@@ -690,8 +690,8 @@ namespace Destiny.Game
             {
                 CopySource item = null;
                 CopySource source = new CopySource();
-                source.SourceVersion = (int)rint();
-                source.CopyID = (int)rint();
+                source.SourceVersion = rint();
+                source.CopyID = rint();
                 source.Name = rstring();
                 source.Icon = rstring();
                 source.TextList = new List<TagText>();
@@ -705,16 +705,16 @@ namespace Destiny.Game
                     textItem = tagText;
                     source.TextList.Add(textItem);
                 }
-                source.EnergyCost = (int)rint();
-                source.RequireCopyID = (int)rint();
+                source.EnergyCost = rint();
+                source.RequireCopyID = rint();
                 source.DropItemList = new List<int>();
                 // Drop items are stored as a bare count followed by that many ints.
                 int dropCount = rint();        
                 for (int j = 0; j < dropCount; ++ j)
                 {
-                    source.DropItemList.Add((int)rint());
+                    source.DropItemList.Add(rint());
                 }
-                source.ItemDropGroupID = (int)rint();
+                source.ItemDropGroupID = rint();
                 // Each enemy takes four reads: MobID, EliteType, Level and Rarity, with both enums
                 // read from ints.
                 source.EnemyList = new List<CopyEnemy>();
@@ -723,9 +723,9 @@ namespace Destiny.Game
                 {
                     CopyEnemy enemyItem = null;
                     CopyEnemy enemy = new CopyEnemy();
-                    enemy.MobID = (int)rint();
+                    enemy.MobID = rint();
                     enemy.EliteType = (EliteType)rint();
-                    enemy.Level = (int)rint();
+                    enemy.Level = rint();
                     enemy.Rarity = (Rarity)rint();
                     enemyItem = enemy;
                     source.EnemyList.Add(enemyItem);
@@ -737,7 +737,7 @@ namespace Destiny.Game
                     GameValue valueItem = null;
                     GameValue value = new GameValue();
                     value.Type = (GameValueType)rint();
-                    value.Value = (int)rint();
+                    value.Value = rint();
                     valueItem = value;
                     source.RewardValueList.Add(valueItem);
                 }
@@ -745,10 +745,10 @@ namespace Destiny.Game
                 int battleCount = rint();        
                 for (int j = 0; j < battleCount; ++ j)
                 {
-                    source.BattleList.Add((int)rint());
+                    source.BattleList.Add(rint());
                 }
-                source.RewardReputationID = (int)rint();
-                source.RewardReputationValue = (int)rint();
+                source.RewardReputationID = rint();
+                source.RewardReputationValue = rint();
                 source.Type = (CopyType)rint();
                 // Each first-win reward takes four reads: ItemID, Number, ValueType as an int, and
                 // Group.
@@ -758,14 +758,14 @@ namespace Destiny.Game
                 {
                     ItemReward rewardItem = null;
                     ItemReward reward = new ItemReward();
-                    reward.ItemID = (int)rint();
-                    reward.Number = (int)rint();
+                    reward.ItemID = rint();
+                    reward.Number = rint();
                     reward.ValueType = (GameValueType)rint();
-                    reward.Group = (int)rint();
+                    reward.Group = rint();
                     rewardItem = reward;
                     source.FirstWinRewardList.Add(rewardItem);
                 }
-                source.RootID = (int)rint();
+                source.RootID = rint();
                 // Each quest battle is QuestID, then an inner count, then that many battle ids.
                 // Example: a quest battle with id 5 and battles 10 and 11 is stored as 5, 2, 10,
                 // 11.
@@ -775,23 +775,23 @@ namespace Destiny.Game
                 {
                     QuestBattle questBattleItem = null;
                     QuestBattle questBattle = new QuestBattle();
-                    questBattle.QuestID = (int)rint();
+                    questBattle.QuestID = rint();
                     questBattle.BattleList = new List<int>();
                     // This inner count is independent of the outer quest battle count. It is read
                     // once for each quest battle.
                     int questBattleListCount = rint();        
                     for (int k = 0; k < questBattleListCount; ++ k)
                     {
-                        questBattle.BattleList.Add((int)rint());
+                        questBattle.BattleList.Add(rint());
                     }
                     questBattleItem = questBattle;
                     source.QuestBattleList.Add(questBattleItem);
                 }
                 // These four ints close the record, and their order must match the writer.
-                source.DisplayEnemyMobID = (int)rint();
-                source.DisplayEnemyScale = (int)rint();
-                source.Order = (int)rint();
-                source.AdvanceFighting = (int)rint();
+                source.DisplayEnemyMobID = rint();
+                source.DisplayEnemyScale = rint();
+                source.Order = rint();
+                source.AdvanceFighting = rint();
                 item = source;
                 list.Add(item);
             }
@@ -978,8 +978,8 @@ namespace Destiny.Game
             {
                 DailyActivitySource item = null;
                 DailyActivitySource source = new DailyActivitySource();
-                source.SourceVersion = (int)rint();
-                source.DailyActivityID = (int)rint();
+                source.SourceVersion = rint();
+                source.DailyActivityID = rint();
                 source.Name = rstring();
                 source.TextList = new List<TagText>();
                 int textCount = rint();        
@@ -1002,11 +1002,11 @@ namespace Destiny.Game
                 {
                     Objective objectiveItem = null;
                     Objective objective = new Objective();
-                    objective.Group = (int)rint();
+                    objective.Group = rint();
                     objective.TriggerType = (ObjectiveTriggerType)rint();
-                    objective.TriggerValue = (int)rint();
+                    objective.TriggerValue = rint();
                     objective.Code = rstring();
-                    objective.MaxStatus = (int)rint();
+                    objective.MaxStatus = rint();
                     objective.Param = rstring();
                     objectiveItem = objective;
                     source.ObjectiveList.Add(objectiveItem);
@@ -1017,10 +1017,10 @@ namespace Destiny.Game
                 {
                     DailyActivityGroup groupItem = null;
                     DailyActivityGroup group = new DailyActivityGroup();
-                    group.Group = (int)rint();
-                    group.RewardID = (int)rint();
-                    group.RequireLevel = (int)rint();
-                    group.RewardExp = (int)rint();
+                    group.Group = rint();
+                    group.RewardID = rint();
+                    group.RequireLevel = rint();
+                    group.RewardExp = rint();
                     groupItem = group;
                     source.GroupList.Add(groupItem);
                 }
@@ -1033,11 +1033,11 @@ namespace Destiny.Game
                     DailyActivityBuff buffItem = null;
                     DailyActivityBuff activityBuff = new DailyActivityBuff();
                     activityBuff.Type = (DailyActivityBuffType)rint();
-                    activityBuff.Level = (int)rint();
+                    activityBuff.Level = rint();
                     activityBuff.CostType = (GameValueType)rint();
-                    activityBuff.CostValue = (int)rint();
+                    activityBuff.CostValue = rint();
                     activityBuff.Icon = rstring();
-                    activityBuff.EffectValue = (int)rint();
+                    activityBuff.EffectValue = rint();
                     buffItem = activityBuff;
                     source.BuffList.Add(buffItem);
                 }
@@ -1049,14 +1049,14 @@ namespace Destiny.Game
                     Period periodItem = null;
                     Period period = new Period();
                     period.WeekMode = (WeekMode)rint();
-                    period.DayOfWeek = (int)rint();
-                    period.Month = (int)rint();
-                    period.DayOfMonth = (int)rint();
+                    period.DayOfWeek = rint();
+                    period.Month = rint();
+                    period.DayOfMonth = rint();
                     period.Date = rstring();
                     periodItem = period;
                     source.PeriodList.Add(periodItem);
                 }
-                source.RequireLevel = (int)rint();
+                source.RequireLevel = rint();
                 source.FinalRewardList = new List<MaterialItem>();
                 // Final rewards take three reads each: ItemID, Number and ValueType. That is one
                 // fewer than ItemReward, which also stores Group.
@@ -1065,8 +1065,8 @@ namespace Destiny.Game
                 {
                     MaterialItem materialItem = null;
                     MaterialItem material = new MaterialItem();
-                    material.ItemID = (int)rint();
-                    material.Number = (int)rint();
+                    material.ItemID = rint();
+                    material.Number = rint();
                     material.ValueType = (GameValueType)rint();
                     materialItem = material;
                     source.FinalRewardList.Add(materialItem);
@@ -1235,8 +1235,8 @@ namespace Destiny.Game
             {
                 DailyCopySource item = null;
                 DailyCopySource source = new DailyCopySource();
-                source.SourceVersion = (int)rint();
-                source.DailyCopyID = (int)rint();
+                source.SourceVersion = rint();
+                source.DailyCopyID = rint();
                 source.Name = rstring();
                 source.TextList = new List<TagText>();
                 int textCount = rint();        
@@ -1249,25 +1249,25 @@ namespace Destiny.Game
                     textItem = tagText;
                     source.TextList.Add(textItem);
                 }
-                source.EnergyCost = (int)rint();
-                source.RootID = (int)rint();
-                source.Level = (int)rint();
+                source.EnergyCost = rint();
+                source.RootID = rint();
+                source.Level = rint();
                 source.DropItemList = new List<int>();
                 int dropCount = rint();        
                 for (int j = 0; j < dropCount; ++ j)
                 {
-                    source.DropItemList.Add((int)rint());
+                    source.DropItemList.Add(rint());
                 }
-                source.ItemDropGroupID = (int)rint();
+                source.ItemDropGroupID = rint();
                 source.EnemyList = new List<CopyEnemy>();
                 int enemyCount = rint();        
                 for (int j = 0; j < enemyCount; ++ j)
                 {
                     CopyEnemy enemyItem = null;
                     CopyEnemy enemy = new CopyEnemy();
-                    enemy.MobID = (int)rint();
+                    enemy.MobID = rint();
                     enemy.EliteType = (EliteType)rint();
-                    enemy.Level = (int)rint();
+                    enemy.Level = rint();
                     enemy.Rarity = (Rarity)rint();
                     enemyItem = enemy;
                     source.EnemyList.Add(enemyItem);
@@ -1276,15 +1276,15 @@ namespace Destiny.Game
                 int battleCount = rint();        
                 for (int j = 0; j < battleCount; ++ j)
                 {
-                    source.BattleList.Add((int)rint());
+                    source.BattleList.Add(rint());
                 }
-                source.AdvanceFighting = (int)rint();
+                source.AdvanceFighting = rint();
                 // Open week days are stored as a bare count followed by that many ints.
                 source.OpenWeekDay = new List<int>();
                 int weekDayCount = rint();        
                 for (int j = 0; j < weekDayCount; ++ j)
                 {
-                    source.OpenWeekDay.Add((int)rint());
+                    source.OpenWeekDay.Add(rint());
                 }
                 // Type is read from its int value. It sits between the week day list and the
                 // reward value list.
@@ -1296,7 +1296,7 @@ namespace Destiny.Game
                     GameValue valueItem = null;
                     GameValue value = new GameValue();
                     value.Type = (GameValueType)rint();
-                    value.Value = (int)rint();
+                    value.Value = rint();
                     valueItem = value;
                     source.RewardValueList.Add(valueItem);
                 }
