@@ -240,11 +240,11 @@ namespace Destiny.Game
                     write(_source.ListComponent.Count);
                     for (int j = 0; j < numListComponent; j++)
                     {
-                        DialogueImgComponent _list = _source.ListComponent[j];
-                        write(_list.Name);
-                        write(_list.Path);
-                        write(_list.PosX);
-                        write(_list.PosY);
+                        DialogueImgComponent _component = _source.ListComponent[j];
+                        write(_component.Name);
+                        write(_component.Path);
+                        write(_component.PosX);
+                        write(_component.PosY);
                     }
                 }
                 write(_source.ImgSeq);
@@ -950,9 +950,9 @@ namespace Destiny.Game
                     {
                         // The Type is written as an int, then Value, in the same order the loader
                         // reads them.
-                        GameValue _reward = _source.GameValueList[j];
-                        write((int)_reward.Type);
-                        write(_reward.Value);
+                        GameValue _gamevalue = _source.GameValueList[j];
+                        write((int)_gamevalue.Type);
+                        write(_gamevalue.Value);
                     }
                 }
                 if (_source.FashionAppendixList == null)

@@ -63,16 +63,16 @@ namespace Destiny.Game
 					int arraynum_BuffList_0985 = rint();
 					for (int i_0987 = 0; i_0987 < arraynum_BuffList_0985; i_0987++)
 					{
-						MealBuffConfig Text_0987 = null;
+						MealBuffConfig Buff_0987 = null;
 						{
                             MealBuffConfig curData_0987 = new MealBuffConfig();
 							// A buff entry is two ints: MealBuffID, then Duration.
 							curData_0987.MealBuffID = rint();
 							curData_0987.Duration = rint();
-							Text_0987 = curData_0987;
+							Buff_0987 = curData_0987;
 						}
 
-                        curData_0985.BuffList.Add(Text_0987);
+                        curData_0985.BuffList.Add(Buff_0987);
 					}
 					curData_0985.FullValue = rint();
 					curData_0985.MakeDurationTime = rint();
@@ -83,7 +83,7 @@ namespace Destiny.Game
 					int arraynum_MakeRequireItemList_0985 = rint();
 					for (int i_0988 = 0; i_0988 < arraynum_MakeRequireItemList_0985; i_0988++)
 					{
-						MaterialItem Text_0988 = null;
+						MaterialItem Item_0988 = null;
 						{
                             MaterialItem curData_0988 = new MaterialItem();
 							// A MaterialItem is always three ints: ItemID, Number, ValueType. The
@@ -91,10 +91,10 @@ namespace Destiny.Game
 							curData_0988.ItemID = rint();
 							curData_0988.Number = rint();
 							curData_0988.ValueType = (GameValueType)rint();
-							Text_0988 = curData_0988;
+							Item_0988 = curData_0988;
 						}
 
-                        curData_0985.MakeRequireItemList.Add(Text_0988);
+                        curData_0985.MakeRequireItemList.Add(Item_0988);
 					}
 					curData_0985.CoolDownTime = rint();
 					curData_0985.MoneyCost = rint();
