@@ -305,7 +305,7 @@ namespace CSObjectWrap
 					// lua_tonumber yields 0 when the argument is missing or cannot be converted to
 					// a number, so a call without a ratio passes 0 instead of failing. A numeric
 					// string such as "1.5" is converted.
-					double _ratio = (double)LuaAPI.lua_tonumber(L, 2);
+					double _ratio = LuaAPI.lua_tonumber(L, 2);
 					
                     
                     {
